@@ -590,7 +590,7 @@ namespace Welririx.Resources
             if (oResult.IsSuccess)
             {
                 // Check if anyone with the identity exist
-                oIdentityCollection.FindIdentity(this.GetProvider(), oWhere);
+                oResult = oIdentityCollection.FindIdentity(this.GetProvider(), oWhere);
                 if (oResult.IsSuccess)
                 {
                     // If the identity doesn't exist

@@ -1,8 +1,9 @@
 using Core = Welririx.Core;
-using Data = Welririx.Core.Data;
 
 namespace Welririx.Resources
 {
+	using Data = Welririx.Core.Data;
+	using Welririx.Core.Business;
 	using System;
 	using System.Data.SqlClient;
 	using System.Runtime.Serialization;
@@ -904,7 +905,7 @@ namespace Welririx.Resources
 					_identityBankingBaseData.IDENTITYKEY = 1;
 					_identityBankingBaseData.SetNotNull("IDENTITYKEY");
 				}
-				result = GetChild("Welririx.Resources.ContactIdentity", "Identity", out child, true);
+				result = GetChild("Welririx.Resources.ContactIdentity", "Identity", ref child, true);
 				if (result[0].Code == 30)
 				{
 					((IContactIdentity)child).IdentityKey = _identityBankingBaseData.IDENTITYKEY;

@@ -145,7 +145,7 @@ namespace Welririx.Core
 					MethodInfo getRelations = type.GetMethod("GetFKRelationships", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
 					getRelations?.Invoke(null, new object[] { pool });
 				}
-				Relations.AddRange(pool.Values);
+				Relations.AddRange(pool.Values.Cast<SchemaRelation>());
 			}
 
 			private SchemaTable TableByName(string fullName) =>

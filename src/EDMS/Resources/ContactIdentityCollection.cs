@@ -20,6 +20,14 @@ namespace Welririx.Resources
 	/// </summary>
 	public interface IContactIdentityCollection : IContactIdentityCollectionBase
 	{
+		new IContactIdentity this[int index] => (IContactIdentity)((IComponentCollection)this)[index];
+		string LastName { get; set; }
+		Result FindIdentity(CDBProvider provider, DBOperativeCollection oWhere);
+		Result LoadPerBatch(IEnumerable<int> batch);
+		DBOperativeCollection LoadContactIdentitiesDBOperativeCollection();
+		Result LoadSimilarContactIdentitiesAddress(IContact contact, DBOperativeCollection dbo);
+		Result LoadSimilarContactIdentitiesDayPhone(IContact contact, DBOperativeCollection dbo);
+		Result LoadSimilarContactIdentitiesEmail(IContact contact, DBOperativeCollection dbo);
 	}	//IContactIdentityCollection Interface
 	#endregion
 

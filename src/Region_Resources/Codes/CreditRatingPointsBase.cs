@@ -4,7 +4,6 @@ namespace Welririx.Resources
 	using Welririx.Core; 
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
     using Welririx.Core.Utility;
     using Welririx.Core.Attributes;
 	using System.Linq;

@@ -5,6 +5,7 @@ using System.Security.Principal;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
+using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Security;
 using Welririx.Core.Cache;

@@ -16,7 +16,7 @@ namespace Welririx.Resources
     /// ContactIdentity provides the methods to perform server side functions such as performing database read and write operations.
     /// </summary>
     [Serializable]
-    public class ContactIdentity : ContactIdentityBase
+    public class ContactIdentity : ContactIdentityBase, IContactIdentity
     {
         /// <summary>
         /// Constructs an ContactIdentity.

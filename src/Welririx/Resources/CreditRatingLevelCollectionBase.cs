@@ -1,7 +1,6 @@
 namespace Welririx.Resources
 {
     using System;
-    using System.ComponentModel;
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;

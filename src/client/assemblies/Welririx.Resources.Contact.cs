@@ -2,7 +2,6 @@ namespace Welririx.Resources
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
@@ -66,7 +65,7 @@ namespace Welririx.Resources
         {
             Result oResult = Result.Success;
             oTable = null;
-            oResult = this.GetSchemaTable(out oTable);
+            oResult = GetSchemaTable(out oTable);
             if (oResult.IsSuccess)
             {
                 oResult = this.AppendParentClassColumnsToSchema(ref oTable);

@@ -18,15 +18,6 @@ namespace Welririx.Core.Business
 		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
 	}
 
-	public enum ComponentProcessStatus
-	{
-		None,
-		Insert,
-		Update,
-		Delete,
-		DeleteNew
-	}
-
 	public interface IComponentData
 	{
 		bool IsNull(string column);
@@ -93,6 +84,8 @@ namespace Welririx.Core.Business
 		void Add(IComponent component);
 		void Remove(IComponent component);
 		Result FindByKey<T>(IList<T> list, int key, Func<T, int> keySelector, ref T found);
+		void SetOrderBy(string commonId, OrderByDirection direction);
+		Result GetDatabaseCount(ref int count);
 	}
 
 	public interface IComponentCodeCollection : IComponentCollection { }

@@ -26,6 +26,15 @@ namespace Welririx.Core.Data
 		View = 256
 	}
 
+	public enum ComponentProcessStatus
+	{
+		None,
+		Insert,
+		Update,
+		Delete,
+		DeleteNew
+	}
+
 	public class SchemaColumn
 	{
 		public string Name { get; set; }
@@ -77,7 +86,7 @@ namespace Welririx.Core.Data
 
 	public class CRelation : SchemaRelation { }
 
-	public class RelationPool : Dictionary<string, SchemaRelation> { }
+	public class RelationPool : Dictionary<string, object> { }
 
 	public class DBRef
 	{

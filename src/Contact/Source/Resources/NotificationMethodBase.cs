@@ -5,7 +5,6 @@ using System.Media;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Conversion;
 using Welririx.Core.Data;
 using Welririx.Core.Data.SchemaUtilities;

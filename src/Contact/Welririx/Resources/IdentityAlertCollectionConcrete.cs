@@ -13,7 +13,7 @@ namespace Welririx.Resources
 	/// Provides access to a collection of IdentityAlert objects.
 	/// </summary>
 	[Serializable]
-	public class IdentityAlertCollection : IdentityAlertCollectionBase
+	public class IdentityAlertCollection : IdentityAlertCollectionBase, IIdentityAlertCollection
 	{
 		#region Constructors
 		/// <summary>

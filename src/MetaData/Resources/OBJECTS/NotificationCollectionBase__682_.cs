@@ -7,7 +7,6 @@ namespace Welririx.Resources
     using Welririx.Core.Type;
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Schema;
 

@@ -67,7 +67,7 @@ namespace Welririx.Resources
 
                     oCriteria2.Add(new IDOperativeByCommonID(strTableAlias, "AccountDirectDebit.ExpireDate", ComparisonOperator.Is, "null"));
 
-                    oCriteria.Add(new IDOpNestCollection(oCriteria2, Concatinator.And, Concatinator.Or));
+                    oCriteria.Add(new IDOpNestCollection(oCriteria2, Concatinator.Or, Concatinator.And));
 
                     oCriteria.Add(new IDOperativeByCommonID(strTableAlias, "AccountDirectDebit.IdentityBankingInformation", ComparisonOperator.Equal, this.IdentityBankingKey));
 

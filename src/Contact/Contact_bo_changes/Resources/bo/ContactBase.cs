@@ -135,7 +135,7 @@ namespace Welririx.Resources
 					_contactBaseData.SetNotNull("CONTACTTYPE");
 				}
 	
-				res = this.GetChild("Welririx.Resources.ContactType", "ContactType", ref ret);
+				res = this.GetChild("Welririx.Resources.ContactType", "ContactType", ref ret, true);
 				if (res[0].Code == 30) //Not Loaded
 				{
 					((Welririx.Core.Business.IComponentCode)ret).Code = _contactBaseData.CONTACTTYPE;
@@ -232,7 +232,7 @@ namespace Welririx.Resources
 					_contactBaseData.SetNotNull("IDKEY");
 				}
 	
-				res = this.GetChild("Welririx.Resources.ContactIdentity", "Identity", ref ret);
+				res = this.GetChild("Welririx.Resources.ContactIdentity", "Identity", ref ret, true);
 				if (res[0].Code == 30) //Not Loaded
 				{
 					((Welririx.Resources.IContactIdentityBase)ret).IdentityKey = _contactBaseData.IDKEY;

@@ -1,0 +1,8 @@
+using Welririx.Core.Business;
+
+namespace Welririx.Resources
+{
+	public interface ICreditRatingPointsBase : IComponentCode
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using Welririx.Core.Business;
+
+namespace Welririx.Resources
+{
+	public interface ILicenseTypeBase : IComponentCode
+	{
+	}
+
+	public interface ILicenseType : ILicenseTypeBase
+	{
+	}
+}
