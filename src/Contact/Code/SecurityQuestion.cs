@@ -130,6 +130,7 @@ namespace Welririx.Resources
                     else
                     {
                         oResult = new Result(-1, ResultSeverity.Exit, "Record already in use and cannot be deleted");
+                        oResult = oResult.Add(this.RollBackTransaction(DeleteSavePoint));
                     }
                 }
                 catch (System.Exception e)
