@@ -162,7 +162,7 @@ namespace Welririx.Core.Business
 
 		protected bool CanAutoLoad(string column)
 		{
-			return CanSetLoading() && !KeyNames.Contains(column, StringComparer.OrdinalIgnoreCase);
+			return !KeyNames.Contains(column, StringComparer.OrdinalIgnoreCase) && CanSetLoading();
 		}
 
 		protected bool CanSetLoading() => AutoLoad && !_loading && !IsLoaded && !IsValid && !(this is ComponentCollection) && KeysSet;
