@@ -23,3 +23,14 @@ foreach (ContactType type in types)
 {
 	Console.WriteLine("  " + type.Code + "  " + type.Description);
 }
+
+Contact contact = (Contact)ServerApplication.NewComponent("Welririx.Resources.Contact", null, user);
+contact.Identity.FirstName = "Jane";
+contact.Identity.LastName = "Smith";
+contact.AddressLine1 = "12 Main St";
+contact.City = "Springfield";
+contact.State = "IL";
+contact.PostalCode = "62701";
+Result created = contact.CreateContact();
+Console.WriteLine("CreateContact: " + (created.IsSuccess ? "ok" : created.ToString()) + ", identity " + contact.Identity.IdentityKey
+	+ " (" + ((ContactIdentity)contact.Identity).PrettyName + "), contact " + contact.ContactKey + ": " + contact.AddressString);

@@ -107,7 +107,7 @@ namespace Welririx.Resources
             oResult += base.BeginTransaction(sTransType);
             if (oResult.IsSuccess)
             {
-                if (!p_bNewIdentity)
+                if (p_bNewIdentity)
                 {
                     oResult += this.Identity.AddContactIdentity();
                 }
