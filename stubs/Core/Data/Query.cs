@@ -295,6 +295,13 @@ namespace Welririx.Core.Data
 			int start = string.Equals(segments[0], _root.CommonID, StringComparison.OrdinalIgnoreCase) ? 1 : 0;
 			string prefix = "";
 			Tuple<string, SchemaTable> current = _aliases[""];
+			if (start == 0 && segments.Length > 1 && !IsStep(_root, segments[0]))
+			{
+				// A path from another table, joined to the root by the FK relation between the two.
+				current = JoinTable(segments[0]);
+				prefix = "." + segments[0];
+				start = 1;
+			}
 			for (int i = start; i < segments.Length; i++)
 			{
 				string segment = segments[i];
@@ -329,6 +336,31 @@ namespace Welririx.Core.Data
 				current = next;
 			}
 			return Tuple.Create(current.Item1, current.Item2, (SchemaColumn)null);
+		}
+
+		private static bool IsStep(SchemaTable table, string segment)
+		{
+			return table.Columns.Values.Any(c => string.Equals(c.CommonID, segment, StringComparison.OrdinalIgnoreCase) || string.Equals(c.Name, segment, StringComparison.OrdinalIgnoreCase))
+				|| ComponentRegistry.Relations.Any(r => string.Equals(r.CommonID, segment, StringComparison.OrdinalIgnoreCase) && string.Equals(r.ToProdFamAndTable, table.FullName, StringComparison.OrdinalIgnoreCase));
+		}
+
+		private Tuple<string, SchemaTable> JoinTable(string commonId)
+		{
+			string prefix = "." + commonId;
+			if (_aliases.TryGetValue(prefix, out Tuple<string, SchemaTable> joined))
+			{
+				return joined;
+			}
+			SchemaTable table = ComponentRegistry.TableByCommonId(_root.ProductFamily, commonId) ?? throw new QueryException("Unknown table " + commonId);
+			SchemaRelation relation = ComponentRegistry.Relations.FirstOrDefault(r => string.Equals(r.FromProdFamAndTable, table.FullName, StringComparison.OrdinalIgnoreCase) && string.Equals(r.ToProdFamAndTable, _root.FullName, StringComparison.OrdinalIgnoreCase))
+				?? ComponentRegistry.Relations.FirstOrDefault(r => string.Equals(r.FromProdFamAndTable, _root.FullName, StringComparison.OrdinalIgnoreCase) && string.Equals(r.ToProdFamAndTable, table.FullName, StringComparison.OrdinalIgnoreCase))
+				?? throw new QueryException("No relation between " + _root.FullName + " and " + table.FullName);
+			bool fromTable = string.Equals(relation.FromProdFamAndTable, table.FullName, StringComparison.OrdinalIgnoreCase);
+			string alias = "t" + _aliases.Count;
+			_joins.Add("LEFT JOIN " + table.SqlName + " " + alias + " ON " + alias + ".\"" + (fromTable ? relation.FromKey : relation.ToKey) + "\" = t0.\"" + (fromTable ? relation.ToKey : relation.FromKey) + "\"");
+			joined = Tuple.Create(alias, table);
+			_aliases[prefix] = joined;
+			return joined;
 		}
 
 		private string ColumnOf(string path)

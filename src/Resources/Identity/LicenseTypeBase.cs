@@ -1,0 +1,720 @@
+using Welririx;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Security;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace Welririx.Resources
+{
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public abstract class LicenseTypeBase : ComponentCode, ILicenseTypeBase, IComponentCode, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
+	{
+		[Serializable]
+		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+		public class LicenseTypeBaseData : ComponentCodeData<LicenseTypeBaseData>, IComponentCodeData, IComponentData, IOriginator<ComponentDataMemento>
+		{
+			public LicenseTypeBaseData() : base(8)
+			{
+			}
+
+			public override int GetColumnIndex(string name)
+			{
+				int result = -1;
+				switch (name.ToUpper())
+				{
+				case "ADDBY":
+					result = 0;
+					break;
+				case "ADDDTTM":
+					result = 1;
+					break;
+				case "CODE":
+					result = 2;
+					break;
+				case "DESCRIPT":
+					result = 3;
+					break;
+				case "EFFDATE":
+					result = 4;
+					break;
+				case "EXPDATE":
+					result = 5;
+					break;
+				case "MODBY":
+					result = 6;
+					break;
+				case "MODDTTM":
+					result = 7;
+					break;
+				}
+				return result;
+			}
+
+			protected override void Copy(LicenseTypeBaseData from, LicenseTypeBaseData to)
+			{
+				to.ADDBY = from.ADDBY;
+				to.ADDDTTM = from.ADDDTTM;
+				to.CODE = from.CODE;
+				to.DESCRIPT = from.DESCRIPT;
+				to.EFFDATE = from.EFFDATE;
+				to.EXPDATE = from.EXPDATE;
+				to.MODBY = from.MODBY;
+				to.MODDTTM = from.MODDTTM;
+			}
+
+			DateTime IComponentCodeData.ADDDTTM
+			{
+				get
+				{
+					return ADDDTTM;
+				}
+				set
+				{
+					ADDDTTM = value;
+				}
+			}
+
+			string IComponentCodeData.ADDBY
+			{
+				get
+				{
+					return ADDBY;
+				}
+				set
+				{
+					ADDBY = value;
+				}
+			}
+
+			string IComponentCodeData.MODBY
+			{
+				get
+				{
+					return MODBY;
+				}
+				set
+				{
+					MODBY = value;
+				}
+			}
+
+			DateTime IComponentCodeData.MODDTTM
+			{
+				get
+				{
+					return MODDTTM;
+				}
+				set
+				{
+					MODDTTM = value;
+				}
+			}
+
+			DateTime IComponentCodeData.EFFDATE
+			{
+				get
+				{
+					return EFFDATE;
+				}
+				set
+				{
+					EFFDATE = value;
+				}
+			}
+
+			DateTime IComponentCodeData.EXPDATE
+			{
+				get
+				{
+					return EXPDATE;
+				}
+				set
+				{
+					EXPDATE = value;
+				}
+			}
+
+			string IComponentCodeData.CODE
+			{
+				get
+				{
+					return CODE;
+				}
+				set
+				{
+					CODE = value;
+				}
+			}
+
+			string IComponentCodeData.DESCRIPT
+			{
+				get
+				{
+					return DESCRIPT;
+				}
+				set
+				{
+					DESCRIPT = value;
+				}
+			}
+		}
+
+		protected static SchemaTable m_SchemaTable;
+
+		private LicenseTypeBase.LicenseTypeBaseData _licenseTypeBaseData = new LicenseTypeBase.LicenseTypeBaseData();
+
+		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
+		{
+			Result result = Result.Success;
+			return result;
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			Result result = Result.Success;
+			if (m_SchemaTable == null)
+			{
+				lock (m_SchemaTableSync)
+				{
+					if (m_SchemaTable == null)
+					{
+						oTable = new SchemaTable();
+						oTable.Name = "LicenseType";
+						oTable.Owner = "Resources";
+						oTable.CommonID = "LicenseType";
+						oTable.ProductFamily = "Resources";
+						oTable.HasNullRec = true;
+						oTable.Moniker = "Welririx.Resources.LicenseType";
+						oTable.TableType = TableType.Code | TableType.Componenization | TableType.Validatable;
+						SchemaColumn schemaColumn = new SchemaColumn();
+						schemaColumn.Name = "ADDBY";
+						schemaColumn.CommonID = "AddedBy";
+						schemaColumn.DataType = "V";
+						schemaColumn.ParentObject = oTable;
+						schemaColumn.Length = 30;
+						schemaColumn.UseSearchOrder = 0;
+						schemaColumn.ShowSearchOrder = 0;
+						schemaColumn.DefaultValue = "";
+						schemaColumn.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDBY", schemaColumn);
+						SchemaColumn schemaColumn2 = new SchemaColumn();
+						schemaColumn2.Name = "ADDDTTM";
+						schemaColumn2.CommonID = "AddedDateTime";
+						schemaColumn2.DataType = "T";
+						schemaColumn2.ParentObject = oTable;
+						schemaColumn2.Length = 0;
+						schemaColumn2.UseSearchOrder = 0;
+						schemaColumn2.ShowSearchOrder = 0;
+						schemaColumn2.DefaultValue = "GETDATE()";
+						schemaColumn2.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDDTTM", schemaColumn2);
+						SchemaColumn schemaColumn3 = new SchemaColumn();
+						schemaColumn3.Name = "CODE";
+						schemaColumn3.CommonID = "Code";
+						schemaColumn3.DataType = "V";
+						schemaColumn3.ParentObject = oTable;
+						schemaColumn3.Length = 10;
+						schemaColumn3.UseSearchOrder = 1;
+						schemaColumn3.ShowSearchOrder = 1;
+						schemaColumn3.DefaultValue = "";
+						schemaColumn3.HasCheckConstraint = false;
+						schemaColumn3.Key = "PRIMARY";
+						oTable.PrimaryKeyColl.Add("CODE");
+						oTable.Columns.Add("CODE", schemaColumn3);
+						SchemaColumn schemaColumn4 = new SchemaColumn();
+						schemaColumn4.Name = "DESCRIPT";
+						schemaColumn4.CommonID = "Description";
+						schemaColumn4.DataType = "V";
+						schemaColumn4.ParentObject = oTable;
+						schemaColumn4.Length = 300;
+						schemaColumn4.UseSearchOrder = 2;
+						schemaColumn4.ShowSearchOrder = 2;
+						schemaColumn4.DefaultValue = "";
+						schemaColumn4.HasCheckConstraint = false;
+						oTable.Columns.Add("DESCRIPT", schemaColumn4);
+						SchemaColumn schemaColumn5 = new SchemaColumn();
+						schemaColumn5.Name = "EFFDATE";
+						schemaColumn5.CommonID = "EffectiveDate";
+						schemaColumn5.DataType = "T";
+						schemaColumn5.ParentObject = oTable;
+						schemaColumn5.Length = 0;
+						schemaColumn5.UseSearchOrder = 0;
+						schemaColumn5.ShowSearchOrder = 3;
+						schemaColumn5.DefaultValue = "";
+						schemaColumn5.HasCheckConstraint = false;
+						oTable.Columns.Add("EFFDATE", schemaColumn5);
+						SchemaColumn schemaColumn6 = new SchemaColumn();
+						schemaColumn6.Name = "EXPDATE";
+						schemaColumn6.CommonID = "ExpireDate";
+						schemaColumn6.DataType = "T";
+						schemaColumn6.ParentObject = oTable;
+						schemaColumn6.Length = 0;
+						schemaColumn6.UseSearchOrder = 0;
+						schemaColumn6.ShowSearchOrder = 4;
+						schemaColumn6.DefaultValue = "";
+						schemaColumn6.HasCheckConstraint = false;
+						oTable.Columns.Add("EXPDATE", schemaColumn6);
+						SchemaColumn schemaColumn7 = new SchemaColumn();
+						schemaColumn7.Name = "MODBY";
+						schemaColumn7.CommonID = "LastModifiedBy";
+						schemaColumn7.DataType = "V";
+						schemaColumn7.ParentObject = oTable;
+						schemaColumn7.Length = 30;
+						schemaColumn7.UseSearchOrder = 0;
+						schemaColumn7.ShowSearchOrder = 0;
+						schemaColumn7.DefaultValue = "";
+						schemaColumn7.HasCheckConstraint = false;
+						oTable.Columns.Add("MODBY", schemaColumn7);
+						SchemaColumn schemaColumn8 = new SchemaColumn();
+						schemaColumn8.Name = "MODDTTM";
+						schemaColumn8.CommonID = "LastModifiedDateTime";
+						schemaColumn8.DataType = "T";
+						schemaColumn8.ParentObject = oTable;
+						schemaColumn8.Length = 0;
+						schemaColumn8.UseSearchOrder = 0;
+						schemaColumn8.ShowSearchOrder = 0;
+						schemaColumn8.DefaultValue = "";
+						schemaColumn8.HasCheckConstraint = false;
+						oTable.Columns.Add("MODDTTM", schemaColumn8);
+						m_SchemaTable = oTable;
+					}
+				}
+			}
+			oTable = m_SchemaTable;
+			return result;
+		}
+
+		public static string GetTableNameOfChildCollection(string sFKCommonID)
+		{
+			return null;
+		}
+
+		public LicenseTypeBase()
+		{
+			Init("LicenseType", "LicenseType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = _licenseTypeBaseData;
+			SetDefaultValues();
+		}
+
+		public LicenseTypeBase(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			Init("LicenseType", "LicenseType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+			_componentCodeData = _licenseTypeBaseData;
+			SetDefaultValues();
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			Result result = Result.Success;
+			oTable = null;
+			result = GetSchemaTable(out oTable);
+			if (result.IsSuccess)
+			{
+				result = AppendParentClassColumnsToSchema(ref oTable);
+			}
+			return result;
+		}
+
+		public override void SetDefaultValues()
+		{
+			_licenseTypeBaseData.ADDBY = NullDefault.StringDefault;
+			_licenseTypeBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+			_licenseTypeBaseData.CODE = NullDefault.StringDefault;
+			_licenseTypeBaseData.DESCRIPT = NullDefault.StringDefault;
+			_licenseTypeBaseData.EFFDATE = NullDefault.DateTimeDefault;
+			_licenseTypeBaseData.EXPDATE = NullDefault.DateTimeDefault;
+			_licenseTypeBaseData.MODBY = NullDefault.StringDefault;
+			_licenseTypeBaseData.MODDTTM = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
+		}
+
+		public override Result SetDataValue(string name, object value)
+		{
+			Result result = Result.Success;
+			switch (name.ToUpper())
+			{
+			case "ADDBY":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				if (value is string)
+				{
+					if ((string)value != _licenseTypeBaseData.ADDBY)
+					{
+						_licenseTypeBaseData.SetDirty("ADDBY");
+						_licenseTypeBaseData.ADDBY = (string)value;
+						InternalOnPropertyChanged("ADDBY", _licenseTypeBaseData.ADDBY);
+					}
+					if (Component.IsEmptyValue(value))
+					{
+						_licenseTypeBaseData.SetNull("ADDBY");
+					}
+					else
+					{
+						_licenseTypeBaseData.SetNotNull("ADDBY");
+					}
+				}
+				else
+				{
+					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					{
+						name,
+						"System.String",
+						Convert.ToString(value)
+					}));
+				}
+				break;
+			case "ADDDTTM":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				if (value is DateTime)
+				{
+					if ((DateTime)value != _licenseTypeBaseData.ADDDTTM)
+					{
+						_licenseTypeBaseData.SetDirty("ADDDTTM");
+						_licenseTypeBaseData.ADDDTTM = (DateTime)value;
+						InternalOnPropertyChanged("ADDDTTM", _licenseTypeBaseData.ADDDTTM);
+					}
+					if (Component.IsEmptyValue(value))
+					{
+						_licenseTypeBaseData.SetNull("ADDDTTM");
+					}
+					else
+					{
+						_licenseTypeBaseData.SetNotNull("ADDDTTM");
+					}
+				}
+				else
+				{
+					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					{
+						name,
+						"System.DateTime",
+						Convert.ToString(value)
+					}));
+				}
+				break;
+			case "CODE":
+				if (value is string)
+				{
+					if ((string)value != _licenseTypeBaseData.CODE)
+					{
+						_licenseTypeBaseData.SetDirty("CODE");
+						IsValid = false;
+						IsLoaded = false;
+						_licenseTypeBaseData.CODE = (string)value;
+						NotifyParent();
+						InternalOnPropertyChanged("CODE", _licenseTypeBaseData.CODE);
+					}
+					if (Component.IsEmptyValue(value))
+					{
+						_licenseTypeBaseData.SetNull("CODE");
+					}
+					else
+					{
+						_licenseTypeBaseData.SetNotNull("CODE");
+					}
+				}
+				else
+				{
+					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					{
+						name,
+						"System.String",
+						Convert.ToString(value)
+					}));
+				}
+				break;
+			case "DESCRIPT":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				if (value is string)
+				{
+					if ((string)value != _licenseTypeBaseData.DESCRIPT)
+					{
+						_licenseTypeBaseData.SetDirty("DESCRIPT");
+						_licenseTypeBaseData.DESCRIPT = (string)value;
+						InternalOnPropertyChanged("DESCRIPT", _licenseTypeBaseData.DESCRIPT);
+					}
+					if (Component.IsEmptyValue(value))
+					{
+						_licenseTypeBaseData.SetNull("DESCRIPT");
+					}
+					else
+					{
+						_licenseTypeBaseData.SetNotNull("DESCRIPT");
+					}
+				}
+				else
+				{
+					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					{
+						name,
+						"System.String",
+						Convert.ToString(value)
+					}));
+				}
+				break;
+			case "EFFDATE":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				if (value is DateTime)
+				{
+					if ((DateTime)value != _licenseTypeBaseData.EFFDATE)
+					{
+						_licenseTypeBaseData.SetDirty("EFFDATE");
+						_licenseTypeBaseData.EFFDATE = (DateTime)value;
+						InternalOnPropertyChanged("EFFDATE", _licenseTypeBaseData.EFFDATE);
+					}
+					if (Component.IsEmptyValue(value))
+					{
+						_licenseTypeBaseData.SetNull("EFFDATE");
+					}
+					else
+					{
+						_licenseTypeBaseData.SetNotNull("EFFDATE");
+					}
+				}
+				else
+				{
+					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					{
+						name,
+						"System.DateTime",
+						Convert.ToString(value)
+					}));
+				}
+				break;
+			case "EXPDATE":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				if (value is DateTime)
+				{
+					if ((DateTime)value != _licenseTypeBaseData.EXPDATE)
+					{
+						_licenseTypeBaseData.SetDirty("EXPDATE");
+						_licenseTypeBaseData.EXPDATE = (DateTime)value;
+						InternalOnPropertyChanged("EXPDATE", _licenseTypeBaseData.EXPDATE);
+					}
+					if (Component.IsEmptyValue(value))
+					{
+						_licenseTypeBaseData.SetNull("EXPDATE");
+					}
+					else
+					{
+						_licenseTypeBaseData.SetNotNull("EXPDATE");
+					}
+				}
+				else
+				{
+					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					{
+						name,
+						"System.DateTime",
+						Convert.ToString(value)
+					}));
+				}
+				break;
+			case "MODBY":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				if (value is string)
+				{
+					if ((string)value != _licenseTypeBaseData.MODBY)
+					{
+						_licenseTypeBaseData.SetDirty("MODBY");
+						_licenseTypeBaseData.MODBY = (string)value;
+						InternalOnPropertyChanged("MODBY", _licenseTypeBaseData.MODBY);
+					}
+					if (Component.IsEmptyValue(value))
+					{
+						_licenseTypeBaseData.SetNull("MODBY");
+					}
+					else
+					{
+						_licenseTypeBaseData.SetNotNull("MODBY");
+					}
+				}
+				else
+				{
+					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					{
+						name,
+						"System.String",
+						Convert.ToString(value)
+					}));
+				}
+				break;
+			case "MODDTTM":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				if (value is DateTime)
+				{
+					if ((DateTime)value != _licenseTypeBaseData.MODDTTM)
+					{
+						_licenseTypeBaseData.SetDirty("MODDTTM");
+						_licenseTypeBaseData.MODDTTM = (DateTime)value;
+						InternalOnPropertyChanged("MODDTTM", _licenseTypeBaseData.MODDTTM);
+					}
+					if (Component.IsEmptyValue(value))
+					{
+						_licenseTypeBaseData.SetNull("MODDTTM");
+					}
+					else
+					{
+						_licenseTypeBaseData.SetNotNull("MODDTTM");
+					}
+				}
+				else
+				{
+					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					{
+						name,
+						"System.DateTime",
+						Convert.ToString(value)
+					}));
+				}
+				break;
+			default:
+				result = base.SetDataValue(name, value);
+				break;
+			}
+			return result;
+		}
+
+		public override object GetDataValue(string name)
+		{
+			object result = null;
+			switch (name.ToUpper())
+			{
+			case "ADDBY":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				result = _licenseTypeBaseData.ADDBY;
+				break;
+			case "ADDDTTM":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				result = _licenseTypeBaseData.ADDDTTM;
+				break;
+			case "CODE":
+				result = _licenseTypeBaseData.CODE;
+				break;
+			case "DESCRIPT":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				result = _licenseTypeBaseData.DESCRIPT;
+				break;
+			case "EFFDATE":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				result = _licenseTypeBaseData.EFFDATE;
+				break;
+			case "EXPDATE":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				result = _licenseTypeBaseData.EXPDATE;
+				break;
+			case "MODBY":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				result = _licenseTypeBaseData.MODBY;
+				break;
+			case "MODDTTM":
+				if (CanAutoLoad(name))
+				{
+					LoadByKey();
+				}
+				result = _licenseTypeBaseData.MODDTTM;
+				break;
+			default:
+				result = base.GetDataValue(name);
+				break;
+			}
+			return result;
+		}
+
+		protected override Result CheckChildrenInDatabase()
+		{
+			Result result = Result.Success;
+			result = base.CheckChildrenInDatabase();
+			return result;
+		}
+
+		protected override Result CheckAllRequired()
+		{
+			Result result = Result.Success;
+			result = base.CheckAllRequired();
+			return result;
+		}
+
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Server)]
+		public override IComponentData UnderlyingDataStore
+		{
+			get
+			{
+				return _licenseTypeBaseData;
+			}
+		}
+
+		public override bool IsEffective
+		{
+			get
+			{
+				if (ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= DateTime.Now.Date)
+				{
+					if (EffectiveDate == NullDefault.DateTimeDefault)
+					{
+						return true;
+					}
+					if (EffectiveDate.Date <= DateTime.Now.Date)
+					{
+						return true;
+					}
+				}
+				return false;
+			}
+		}
+
+		public override string SystemLicense
+		{
+			get
+			{
+				return "";
+			}
+		}
+
+		private static object m_SchemaTableSync = new object();
+	}
+}
