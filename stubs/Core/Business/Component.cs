@@ -109,7 +109,17 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		public virtual void SetDefaultValues() { }
+		/// <summary>A column the generated defaults gave a value holds it (a collection's data is its filter, so it is left alone).</summary>
+		public virtual void SetDefaultValues()
+		{
+			if (UnderlyingDataStore != null && !(this is ComponentCollection))
+			{
+				foreach (SchemaColumn column in Schema.Columns.Values.Where(c => !IsEmptyValue(GetDataValue(c.Name))))
+				{
+					UnderlyingDataStore.SetNotNull(column.Name);
+				}
+			}
+		}
 
 		public static bool IsEmptyValue(object value)
 		{

@@ -886,7 +886,7 @@ namespace Welririx.Resources
 				
 				oOperativeColl.Add(new IDOperativeByCommonID("Resources", "CreditRatingLevel"));
 				oConstraintColl.Add(new IDOperativeByCommonID(TablesProductFamily, "CreditRatingLevel.CreditRatingLevelKey", ComparisonOperator.NotEqual, 1));
-				oOrderColl.Add(new IDOperativeByCommonID("Resources", "CreditRatingLevel.MinimumPoints", OrderByDirection.Ascending));
+				oOrderColl.Add(new IDOperativeByCommonID("Resources", "CreditRatingLevel.MinimumPoints", OrderByDirection.Descending));
 				
 				oResult += oCreditRatingLevelColl.Load(oOperativeColl, oConstraintColl, oOrderColl);
 				
