@@ -1,7 +1,8 @@
 // Stand-in for the maker's Welririx.Core framework (not in the repository): queries by common ID.
 // A path such as "Contact.Identity.LastName" starts at a table's CommonID and follows the FK columns
 // (SchemaColumn.FKey) or, backwards, the FK relations named by their CommonID ("ContactIdentity.Contacts"),
-// each step a LEFT JOIN; the operatives become the WHERE and ORDER BY of one SQLite statement.
+// each step an inner JOIN (a condition on a path needs the row it reaches); the operatives become the
+// WHERE and ORDER BY of one SQLite statement.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -319,7 +320,7 @@ namespace Welririx.Core.Data
 					if (column != null && !string.IsNullOrEmpty(column.FKey))
 					{
 						SchemaTable parent = ComponentRegistry.TableByName(column.FKey) ?? throw new QueryException("Unknown table " + column.FKey + " in " + path);
-						_joins.Add("LEFT JOIN " + parent.SqlName + " " + alias + " ON " + alias + ".\"" + (column.FKeyColName ?? parent.PrimaryKeyColl[0]) + "\" = " + current.Item1 + ".\"" + column.Name + "\"");
+						_joins.Add("JOIN " + parent.SqlName + " " + alias + " ON " + alias + ".\"" + (column.FKeyColName ?? parent.PrimaryKeyColl[0]) + "\" = " + current.Item1 + ".\"" + column.Name + "\"");
 						next = Tuple.Create(alias, parent);
 					}
 					else
@@ -328,7 +329,7 @@ namespace Welririx.Core.Data
 							&& string.Equals(r.ToProdFamAndTable, table.FullName, StringComparison.OrdinalIgnoreCase))
 							?? throw new QueryException("Unknown common ID " + segment + " in " + path);
 						SchemaTable child = ComponentRegistry.TableByName(relation.FromProdFamAndTable) ?? throw new QueryException("Unknown table " + relation.FromProdFamAndTable + " in " + path);
-						_joins.Add("LEFT JOIN " + child.SqlName + " " + alias + " ON " + alias + ".\"" + relation.FromKey + "\" = " + current.Item1 + ".\"" + relation.ToKey + "\"");
+						_joins.Add("JOIN " + child.SqlName + " " + alias + " ON " + alias + ".\"" + relation.FromKey + "\" = " + current.Item1 + ".\"" + relation.ToKey + "\"");
 						next = Tuple.Create(alias, child);
 					}
 					_aliases[prefix] = next;
@@ -357,7 +358,7 @@ namespace Welririx.Core.Data
 				?? throw new QueryException("No relation between " + _root.FullName + " and " + table.FullName);
 			bool fromTable = string.Equals(relation.FromProdFamAndTable, table.FullName, StringComparison.OrdinalIgnoreCase);
 			string alias = "t" + _aliases.Count;
-			_joins.Add("LEFT JOIN " + table.SqlName + " " + alias + " ON " + alias + ".\"" + (fromTable ? relation.FromKey : relation.ToKey) + "\" = t0.\"" + (fromTable ? relation.ToKey : relation.FromKey) + "\"");
+			_joins.Add("JOIN " + table.SqlName + " " + alias + " ON " + alias + ".\"" + (fromTable ? relation.FromKey : relation.ToKey) + "\" = t0.\"" + (fromTable ? relation.ToKey : relation.FromKey) + "\"");
 			joined = Tuple.Create(alias, table);
 			_aliases[prefix] = joined;
 			return joined;
