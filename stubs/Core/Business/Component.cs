@@ -109,7 +109,22 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		public virtual void SetDefaultValues() { }
+		/// <summary>A column whose schema default is a value (not a database function) holds that value: it is not null.</summary>
+		public virtual void SetDefaultValues()
+		{
+			SchemaTable table = Schema;
+			if (this is ComponentCollection || UnderlyingDataStore == null || table == null)
+			{
+				return;
+			}
+			foreach (SchemaColumn column in table.Columns.Values.Where(c => !string.IsNullOrEmpty(c.DefaultValue) && !c.DefaultValue.Contains("(")))
+			{
+				if (!IsEmptyValue(GetDataValue(column.Name)))
+				{
+					UnderlyingDataStore.SetNotNull(column.Name);
+				}
+			}
+		}
 
 		public static bool IsEmptyValue(object value)
 		{
