@@ -101,7 +101,7 @@ namespace Welririx.Resources.Tests
 			ContactCollection contacts = New<ContactCollection>("ContactCollection");
 			Ok(contacts.LoadPerBatch(rows.Rows, "KEY"));
 			IContact first = contacts.Cast<IContact>().Single(c => c.ContactKey == bob.ContactKey);
-			first.AutoLoad = false;
+			Assert.True(first.Identity.IsLoaded);
 			Assert.Equal("Jones", first.Identity.LastName);
 		}
 
