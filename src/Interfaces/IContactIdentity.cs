@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -14,6 +15,8 @@ namespace Welririx.Resources
 		DateTime ExpireDate { get; set; }
 		IContactIdentity PrimaryDuplicate { get; set; }
 		IContactCollection Contacts { get; }
+		IIdentityAlertCollection Alerts { get; }
+		INotificationCollection Notifications { get; }
 		IContactIdentityCollection Duplicates { get; }
 		IIdentityDuplicateCollection ExplicitDuplicates { get; }
 	}
@@ -22,6 +25,7 @@ namespace Welririx.Resources
 	{
 		IIdentityDuplicate SingleExplicitPrimaryDuplicate { get; }
 		IContactIdentity UltimatePrimaryDuplicate { get; }
+		IEnumerable<IIdentityRelationship> Relationships { get; }
 		Result AddContactIdentity();
 		Result LoadByContractorId();
 		Result GetLinkedRecords(IComponentCollection collectionToLoad, string productFamily, string identityPropertyName, bool includeIdentityAliases, bool includeLinkedContractors);

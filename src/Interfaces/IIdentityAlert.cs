@@ -5,6 +5,10 @@ namespace Welririx.Resources
 {
 	public interface IIdentityAlertBase : IComponent
 	{
+		int IdentityAlertKey { get; set; }
+		IContactIdentity Identity { get; set; }
+		string Reason { get; set; }
+		string Resolution { get; set; }
 	}
 
 	public interface IIdentityAlertCollectionBase : IComponentCollection

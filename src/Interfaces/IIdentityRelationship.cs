@@ -5,6 +5,12 @@ namespace Welririx.Resources
 {
 	public interface IIdentityRelationshipBase : IComponent
 	{
+		int IdentityRelationshipKey { get; set; }
+		string Comments { get; set; }
+		IContactIdentity Destination { get; set; }
+		IIdentityRelationshipType DestinationRelationship { get; set; }
+		IContactIdentity Source { get; set; }
+		IIdentityRelationshipType SourceRelationship { get; set; }
 	}
 
 	public interface IIdentityRelationship : IIdentityRelationshipBase

@@ -5,6 +5,12 @@ namespace Welririx.Resources
 {
 	public interface INotificationBase : IComponent
 	{
+		int NotificationKey { get; set; }
+		IContactIdentity ContactIdentity { get; set; }
+		string Details { get; set; }
+		long ReferenceNumber { get; set; }
+		INotificationMethod NotificationMethod { get; set; }
+		INotificationType NotificationType { get; set; }
 	}
 
 	public interface INotification : INotificationBase
