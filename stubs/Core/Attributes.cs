@@ -42,9 +42,6 @@ namespace Welririx.Core.Attributes
 	{
 		public ClientVisibilityAttribute(ClientVisibility.VisibilityLevel level)
 		{
-			Level = level;
 		}
-
-		public ClientVisibility.VisibilityLevel Level { get; }
 	}
 }

@@ -80,7 +80,6 @@ namespace Welririx.Core
 		public bool IsNoDataFound => _messages.Any(m => m.Code == ResultCode.NoRecordsFound);
 		public long Code => (_messages.FirstOrDefault(m => m.Severity > ResultSeverity.Warning) ?? this[0]).Code;
 		public ResultItem this[int index] => index < _messages.Count ? _messages[index] : Empty;
-		public int Count => _messages.Count;
 
 		public Result Add(Result other)
 		{
@@ -108,7 +107,6 @@ namespace Welririx.Core
 
 	public class ResultException : System.Exception
 	{
-		public Result Result { get; }
-		public ResultException(Result result) : base(result.ToString()) { Result = result; }
+		public ResultException(Result result) : base(result.ToString()) { }
 	}
 }

@@ -136,11 +136,10 @@ namespace Welririx.Core.Data
 		}
 	}
 
-	/// <summary>The tables a select starts from and reaches: its root table and the paths added to it.</summary>
+	/// <summary>The table a select starts from; the paths added to it are checked to lead somewhere.</summary>
 	public class CDBSchema
 	{
 		internal SchemaTable Root;
-		internal List<string> Paths = new List<string>();
 	}
 
 	public class SchemaLoader
@@ -171,7 +170,6 @@ namespace Welririx.Core.Data
 				return new Result(this, ResultCode.InvalidValue, ResultSeverity.Error, "Unknown common ID " + productFamily + "." + commonId + ": " + ex.Message);
 			}
 			schema.Root = root;
-			schema.Paths.Add(commonId);
 			return Result.Success;
 		}
 	}
@@ -287,7 +285,6 @@ namespace Welririx.Core.Data
 		public bool Distinct { get; set; }
 		public bool ExcludeNullRecord { get; set; }
 		public int Limit { get; set; }
-		public List<object> Args => _args;
 
 		/// <summary>The alias and table a path reaches, and its last column (null when the path ends at a table).</summary>
 		public Tuple<string, SchemaTable, SchemaColumn> Resolve(string path)
