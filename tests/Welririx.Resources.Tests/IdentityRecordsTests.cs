@@ -134,7 +134,7 @@ namespace Welririx.Resources.Tests
 
 			ContactCollection contacts = New<ContactCollection>("ContactCollection");
 			Ok(contacts.LoadContacts(new DBOperativeCollection(), true, null, out DataSetPager pager));
-			Assert.Equal(new[] { own.IdentityKey, through.IdentityKey, contractor.IdentityKey }.Where(k => k != contractor.IdentityKey),
+			Assert.Equal(new[] { own.IdentityKey, through.IdentityKey },
 				pager.Tables[0].Rows.Cast<DataRow>().Select(r => Converter.CastToInt(r["IDKEY"])));
 			Ok(contacts.LoadContacts(new DBOperativeCollection(), true, "PLUMB", out pager));
 			Assert.Equal("Through Rd", Assert.Single(pager.Tables[0].Rows.Cast<DataRow>())["ADDR1"]);
