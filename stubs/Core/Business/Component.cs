@@ -202,12 +202,18 @@ namespace Welririx.Core.Business
 			{
 				return Result.NoDataFound;
 			}
+			return LoadFirst(ByKey());
+		}
+
+		/// <summary>A select of this component's row by its key.</summary>
+		private SqlQuery ByKey()
+		{
 			SqlQuery query = new SqlQuery(Schema, null);
 			foreach (string key in KeyNames)
 			{
 				query.WhereColumn(key, DbValue.ToDb(GetDataValue(key)));
 			}
-			return LoadFirst(query);
+			return query;
 		}
 
 		public virtual Result Load(DBOperativeCollection where)
@@ -313,17 +319,9 @@ namespace Welririx.Core.Business
 
 		public Result CheckInDatabase()
 		{
-			if (KeysSet)
+			if (KeysSet && ByKey().Run(GetProvider(), false).Rows.Count > 0)
 			{
-				SqlQuery query = new SqlQuery(Schema, null);
-				foreach (string key in KeyNames)
-				{
-					query.WhereColumn(key, DbValue.ToDb(GetDataValue(key)));
-				}
-				if (query.Run(GetProvider(), false).Rows.Count > 0)
-				{
-					return Result.Success;
-				}
+				return Result.Success;
 			}
 			return new Result(this, ResultCode.InvalidRecord, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", Schema.Name, Convert.ToString(GetDataValue(KeyNames[0]))));
 		}

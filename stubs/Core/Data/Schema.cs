@@ -88,29 +88,20 @@ namespace Welririx.Core.Data
 
 	public class RelationPool : Dictionary<string, object> { }
 
+	/// <summary>A key column of a component's table.</summary>
 	public class DBRef
 	{
 		public DBRef(string table, string column)
 		{
-			Table = table;
 			Column = column;
 		}
 
-		public string Table { get; }
 		public string Column { get; }
 	}
 
+	/// <summary>A parent reference of a component; the schema's FK columns carry what queries need of it.</summary>
 	public class DBParentLinkage
 	{
-		public DBParentLinkage(string column, string parentColumn, string parentTable)
-		{
-			Column = column;
-			ParentColumn = parentColumn;
-			ParentTable = parentTable;
-		}
-
-		public string Column { get; }
-		public string ParentColumn { get; }
-		public string ParentTable { get; }
+		public DBParentLinkage(string column, string parentColumn, string parentTable) { }
 	}
 }
