@@ -134,6 +134,31 @@ namespace Welririx.Resources.Tests
 			Assert.Equal(("Jones", "Plumber"), (reloaded.Identity.LastName, ((ProfessionType)reloaded.Profession).Description));
 			Assert.Equal(0, Load<ContactIdentity>("ContactIdentity", smith.IdentityKey).Contacts.Count);
 			Assert.Equal(contact.ContactKey, Assert.Single(reloaded.Identity.Contacts.Cast<IContact>()).ContactKey);
+
+			Contact other = NewContact(smith);
+			Ok(other.Add());
+			var links = new (Func<Contact, Welririx.Core.Business.IComponentCollection> read, string moniker, string column)[]
+			{
+				(c => c.AddressContactLinks, "Welririx.Property.AddressContactLink", "CONTACT"),
+				(c => c.ParcelContactLinks, "Welririx.Property.ParcelContactLink", "CONTACTKEY"),
+				(c => c.PropertyInformationContactLink, "Welririx.Property.PropertyInformationContact", "CONTACTKEY"),
+				(c => c.ContactIncPsn, "Welririx.Incident.IncidentPersons", "CONTACT"),
+				(c => c.ContactsIncFK, "Welririx.Incident.Incident", "INCIDENTCONTACT"),
+				(c => c.CustomerCallContact, "Welririx.CRM.CustomerCall", "CONTACT"),
+				(c => c.VendorContact, "Welririx.Resources.VendorContact", "CONTACT"),
+				(c => c.ManufacturerContact, "Welririx.Resources.ManufacturerContact", "CONTACT"),
+			};
+			foreach ((Func<Contact, Welririx.Core.Business.IComponentCollection> read, string moniker, string column) in links)
+			{
+				Assert.Equal(0, read(reloaded).Count);
+				foreach (Contact owner in new[] { contact, other, other })
+				{
+					Welririx.Core.Business.IComponent row = ServerApplication.NewComponent(moniker, null, User);
+					Ok(row.SetDataValue(column, owner.ContactKey));
+					Ok(row.Add());
+				}
+				Assert.Equal(1, read(Load<Contact>("Contact", contact.ContactKey)).Count);
+			}
 		}
 
 		[Fact]

@@ -1,0 +1,113 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Resources
+{
+	/// <summary>
+	/// The vendors' contacts.
+	/// </summary>
+	[Serializable]
+	public class VendorContact : VendorContactBase
+	{
+		public VendorContact()
+		{
+		}
+
+		public VendorContact(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		/// <summary>
+		/// Add this VendorContact in its data store.
+		/// </summary>
+		public override Result Add()
+		{
+			Result result = Result.Success;
+			result = BeginTransaction("A_1031_2997");
+			if (result.IsSuccess)
+			{
+				try
+				{
+					result = AddInternal();
+					if (result.IsSuccess)
+					{
+						result += CommitTransaction("A_1031_2997");
+					}
+					else
+					{
+						result += RollBackTransaction("A_1031_2997");
+					}
+				}
+				catch (Exception ex)
+				{
+					result += RollBackTransaction("A_1031_2997");
+					result += new Result(2031L, ResultSeverity.Error, ex);
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Update this VendorContact in its data store.
+		/// </summary>
+		public override Result Update()
+		{
+			Result result = Result.Success;
+			result = BeginTransaction("U_1031_2997");
+			if (result.IsSuccess)
+			{
+				try
+				{
+					result = UpdateInternal();
+					if (result.IsSuccess)
+					{
+						result += CommitTransaction("U_1031_2997");
+					}
+					else
+					{
+						result += RollBackTransaction("U_1031_2997");
+					}
+				}
+				catch (Exception ex)
+				{
+					result += RollBackTransaction("U_1031_2997");
+					result += new Result(2032L, ResultSeverity.Error, ex);
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Delete this VendorContact in its data store.
+		/// </summary>
+		public override Result Delete()
+		{
+			Result result = Result.Success;
+			result = BeginTransaction("D_1031_2997");
+			if (result.IsSuccess)
+			{
+				try
+				{
+					result = DeleteInternal();
+					if (result.IsSuccess)
+					{
+						result += CommitTransaction("D_1031_2997");
+					}
+					else
+					{
+						result += RollBackTransaction("D_1031_2997");
+					}
+				}
+				catch (Exception ex)
+				{
+					result += RollBackTransaction("D_1031_2997");
+					result += new Result(2033L, ResultSeverity.Error, ex);
+				}
+			}
+			return result;
+		}
+	}
+}
