@@ -72,8 +72,12 @@ namespace Welririx.Core
 
 		public CDBProvider GetProvider() => _provider;
 
-		/// <summary>No access rights are granted by this stand-in.</summary>
-		public bool HasAccess(int accessId) => false;
+		private readonly HashSet<int> _access = new HashSet<int>();
+
+		/// <summary>The host grants the signed-in user an access right; the user has none it was not granted.</summary>
+		public void GrantAccess(int accessId) => _access.Add(accessId);
+
+		public bool HasAccess(int accessId) => _access.Contains(accessId);
 
 		public Result BeginTransaction(string name) => _provider.BeginTransaction(name);
 

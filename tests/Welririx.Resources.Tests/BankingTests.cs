@@ -135,6 +135,8 @@ namespace Welririx.Resources.Tests
 			IdentityBanking added = Banking(identity, "011000015", "42");
 			Ok(added.Add());
 			Assert.Equal("********42", added.DisplayBankAccountNumber);
+			User.GrantAccess(35584);
+			Assert.Equal("42", added.DisplayBankAccountNumber);
 			IAccountDirectDebit open = (IAccountDirectDebit)ServerApplication.NewComponent("Welririx.Billing.AccountDirectDebit", User);
 			open.SetDataValue("IDENTBANKKEY", added.IdentityBankingKey);
 			open.SetDataValue("EFFDATE", DateTime.Today);

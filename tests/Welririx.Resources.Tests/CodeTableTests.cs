@@ -27,14 +27,14 @@ namespace Welririx.Resources.Tests
 		public void AddUpdateDeleteLoadAndCollectionByCode(string table, string description)
 		{
 			IComponentCode added = Code(table, "A1");
-			Ok(added.SetDataValue(description, "First"));
+			Ok(added.SetDataValue(description, "007"));
 			added.SetDataValue("EXPDATE", DateTime.Today.AddDays(-1));
 			Ok(added.Add());
 			Ok(Code(table, "B2").Add());
 
 			IComponentCode loaded = Code(table, "A1");
 			Ok(loaded.LoadByKey());
-			Assert.Equal("First", loaded.GetDataValue(description));
+			Assert.Equal("007", loaded.GetDataValue(description));
 			Assert.False(loaded.IsEffective);
 			loaded.SetDataValue("EXPDATE", DateTime.Today);
 			Ok(loaded.SetDataValue(description, "Second"));
@@ -51,6 +51,7 @@ namespace Welririx.Resources.Tests
 			Ok(loaded.Delete());
 			Assert.True(Code(table, "A1").LoadByKey().IsNoDataFound);
 			Assert.True(Code(table, "B2").Add().HasFailed);
+			Assert.True(Code(table, "").Add().HasFailed);
 		}
 
 		[Fact]

@@ -77,6 +77,7 @@ namespace Welririx.Resources.Tests
 			Assert.Equal("Business", Assert.Single(byCode.Cast<IContactType>()).Description());
 
 			ContactTypeCollection all = New<ContactTypeCollection>("ContactTypeCollection");
+			all.Code = "BUS";
 			Ok(all.GetTypeList(User.GetProvider()));
 			Assert.Equal(new[] { "BUS", "RES" }, all.Cast<IContactType>().Select(t => t.Code).OrderBy(c => c));
 		}

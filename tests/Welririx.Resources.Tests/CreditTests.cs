@@ -123,6 +123,7 @@ namespace Welririx.Resources.Tests
 			ContactIdentity ann = Identity("Ann", "Smith");
 			Entry(ann.IdentityKey, 90, 2);
 			Entry(ann.IdentityKey, 30, 30);
+			Entry(ann.IdentityKey, 0, 3);
 			Entry(ann.IdentityKey, 500, 31);
 			Entry(Identity("Bob", "Jones").IdentityKey, 500, 0);
 

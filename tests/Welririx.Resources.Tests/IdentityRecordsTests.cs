@@ -95,7 +95,8 @@ namespace Welririx.Resources.Tests
 			AddLicense(contractor, "C-1", type: "PLUMB");
 			AddLicense(stranger, "S-1");
 
-			Ok(Reload(me).GetContractorsLicenses(out IContractorsLicenseCollection licenses));
+			Result found = Reload(me).GetContractorsLicenses(out IContractorsLicenseCollection licenses);
+			Assert.True(found.IsSuccess && !found.IsNoDataFound, found.ToString());
 			Assert.Equal(new[] { "C-1", "D-1", "M-1", "P-1" }, licenses.Cast<IContractorsLicense>().Select(l => l.LicenseNumber).OrderBy(n => n));
 
 			ContactIdentity loaded = Reload(me);

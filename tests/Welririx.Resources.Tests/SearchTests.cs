@@ -190,8 +190,9 @@ namespace Welririx.Resources.Tests
 			Assert.Equal(2988986, check()[0].Code);
 
 			newcomer.LastName = "Jones";
+			candidate.PostalCode = "62701";
 			Result different = check();
-			Assert.True(different.IsSuccess && different[0].Code != 2988986, different.ToString());
+			Assert.True(different.IsSuccess && different[0].Code != 2988986 && different[0].Code != 2988988, different.ToString());
 		}
 	}
 }

@@ -240,8 +240,8 @@ namespace Welririx.Resources
             }
             else if (!string.IsNullOrEmpty(this.LastName))
             {
-                contactIdentities = similarIdentityCollection.LoadContactIdentitiesDBOperativeCollection();
                 similarIdentityCollection.LastName = this.LastName;
+                contactIdentities = similarIdentityCollection.LoadContactIdentitiesDBOperativeCollection();
 
                 if (!string.IsNullOrEmpty(contactToCheck.AddressLine1.Trim()) &&
                         !string.IsNullOrEmpty(contactToCheck.City.Trim()) &&
@@ -773,6 +773,7 @@ namespace Welririx.Resources
                 if (result.IsSuccess)
                 {
                     CopyToNoDupsList(collectionToLoad, itemsByKey);
+                    result = Result.Success;
                 }
             }
 

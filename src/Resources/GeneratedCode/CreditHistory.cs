@@ -75,7 +75,7 @@ namespace Welririx.Resources
 				{
 					foreach (System.Data.DataRow oRow in oPager.Tables[0].Rows)
 					{
-						points += Convert.ToInt32(oRow["POINTS"]);
+						points += Converter.CastToInt(oRow["POINTS"]);
 					}
 				}
 			}

@@ -88,7 +88,6 @@ namespace Welririx.Core.Business
 					query.OrderBy(sort);
 				}
 				Result result = MakeItemList(query.Run(GetProvider(), true));
-				IsLoaded = true;
 				return result.IsSuccess && _items.Count == 0 ? Result.NoDataFound : result;
 			}
 			catch (Exception ex) when (ex is QueryException || ex is Microsoft.Data.Sqlite.SqliteException)
@@ -120,6 +119,7 @@ namespace Welririx.Core.Business
 				result += item.FillFrom(row);
 				_items.Add(item);
 			}
+			IsLoaded = true;
 			return result;
 		}
 

@@ -50,7 +50,8 @@ namespace Welririx.Core.Data
 		private void CreateTable(SchemaTable table)
 		{
 			IEnumerable<string> columns = table.Columns.Values.Select(c => "\"" + c.Name + "\" "
-				+ (c.IsNumber ? (c.DataType == "I" || c.DataType == "L" ? "INTEGER" : "REAL") : c.DataType == "T" ? "TEXT" : "TEXT COLLATE NOCASE"));
+				+ (c.IsNumber ? (c.DataType == "I" ? "INTEGER" : "REAL") : c.DataType == "T" ? "TEXT" : "TEXT COLLATE NOCASE")
+				+ (table.PrimaryKeyColl.Contains(c.Name) ? " NOT NULL" : ""));
 			Execute("CREATE TABLE IF NOT EXISTS " + table.SqlName + " (" + string.Join(", ", columns)
 				+ ", PRIMARY KEY (" + string.Join(", ", table.PrimaryKeyColl.Select(k => "\"" + k + "\"")) + "))", null);
 			if (table.HasNullRec)

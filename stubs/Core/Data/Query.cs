@@ -508,8 +508,7 @@ namespace Welririx.Core.Data
 
 		public static object FromDb(object value, object current, string dataType)
 		{
-			System.Type target = current?.GetType() ?? (dataType == "I" ? typeof(int) : dataType == "L" ? typeof(long) : dataType == "F" ? typeof(double)
-				: dataType == "N" ? typeof(decimal) : dataType == "T" ? typeof(DateTime) : typeof(string));
+			System.Type target = current?.GetType() ?? (dataType == "I" ? typeof(int) : dataType == "F" ? typeof(double) : dataType == "T" ? typeof(DateTime) : typeof(string));
 			if (value == null || value is DBNull)
 			{
 				return target == typeof(string) ? NullDefault.StringDefault : target == typeof(DateTime) ? NullDefault.DateTimeDefault : Activator.CreateInstance(target);

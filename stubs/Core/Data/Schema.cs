@@ -52,7 +52,7 @@ namespace Welririx.Core.Data
 		public string FKeyAsCommonID { get; set; }
 		public string FKeyColName { get; set; }
 
-		internal bool IsNumber => DataType == "I" || DataType == "L" || DataType == "F" || DataType == "N";
+		internal bool IsNumber => DataType == "I" || DataType == "F";
 	}
 
 	public class SchemaTable
