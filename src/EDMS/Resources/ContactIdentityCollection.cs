@@ -375,6 +375,7 @@ namespace Welririx.Resources
 			CDBSchema schema                  = null;
 			DataSource localDataSource        = new DataSource();
 			SchemaLoader localSchemaLoader    = new SchemaLoader(UserInfo.GetProvider());
+			result                            += localSchemaLoader.GenerateSchemaByCommonID(TablesProductFamily, "ContactIdentity", ref schema);
 
             if (result.IsSuccess)
                 result                += localDataSource.Init(schema, UserInfo.GetProvider());

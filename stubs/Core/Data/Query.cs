@@ -229,9 +229,7 @@ namespace Welririx.Core.Data
 
 		private SqlQuery Part(DBOperativeCollection selects, DBOperativeCollection wheres, CDBSchema schema, List<object> args)
 		{
-			IDOperativeByCommonID first = (selects ?? new DBOperativeCollection()).Concat(wheres ?? new DBOperativeCollection()).OfType<IDOperativeByCommonID>().FirstOrDefault();
-			SchemaTable root = schema?.Root ?? ComponentRegistry.TableByCommonId(first?.ProductFamily, first?.CommonID.Split('.')[0]);
-			SqlQuery query = new SqlQuery(root, args) { Distinct = selects != null && (selects.ApplyDistinctIfNeeded || selects.IsDistinctSelection) };
+			SqlQuery query = new SqlQuery(schema.Root, args) { Distinct = selects != null && (selects.ApplyDistinctIfNeeded || selects.IsDistinctSelection) };
 			foreach (IDOperativeByCommonID select in selects ?? new DBOperativeCollection())
 			{
 				query.Select(select.CommonID);
