@@ -224,7 +224,7 @@ namespace Welririx.Resources
                 }
 
                 // Even if we didn't find a duplicate contact that matches these details, we may already have a contact for this identity that we should update instead of create a new one
-                if (identity.IdentityKey < 999)
+                if (identity.IdentityKey >= 1)
                 {
                     foreach (IContact contact in identity.Contacts)
                     {

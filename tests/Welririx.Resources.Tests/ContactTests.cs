@@ -244,6 +244,14 @@ namespace Welririx.Resources.Tests
 			Ok(saved.CheckDuplicateContact(out duplicate, out key));
 			Assert.False(duplicate);
 
+			Contact otherType = NewContact(identity);
+			otherType.DayPhone = "555-0100";
+			ContactType mail = New<ContactType>("ContactType");
+			mail.Code = "MAIL";
+			otherType.ContactType = mail;
+			Ok(otherType.CheckDuplicateContact(out duplicate, out key, identity));
+			Assert.Equal((true, saved.ContactKey), (duplicate, key));
+
 			Contact different = NewContact(identity, line1: "8 Other St");
 			Ok(different.CheckDuplicateContact(out duplicate, out key));
 			Assert.Equal((false, 1), (duplicate, key));
