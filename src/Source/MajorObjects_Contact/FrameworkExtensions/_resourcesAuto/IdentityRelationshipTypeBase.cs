@@ -694,11 +694,11 @@ namespace Welririx.Resources
 			{
 				get
 				{
-					return base.DESCRIPT;
+					return this.DESCRIPTION;
 				}
 				set
 				{
-					base.DESCRIPT = value;
+					this.DESCRIPTION = value;
 				}
 			}
 		};
