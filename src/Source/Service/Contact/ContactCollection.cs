@@ -63,12 +63,12 @@ namespace Welririx.Resources
                     try
                     {
                         contactIdentityId = (int)contact.GetDataValue("IDKEY");
-                        result += identities.FindByKey<IContactIdentity>(
+                        Result findResult = identities.FindByKey<IContactIdentity>(
                                                             identityList,
                                                             contactIdentityId,
                                                             x => x.IdentityKey, // Identity ID
                                                             ref contactIdentity);
-                        if (result.IsSuccess)
+                        if (findResult.IsSuccess)
                         {
                             contact.Identity = contactIdentity;
                         }
