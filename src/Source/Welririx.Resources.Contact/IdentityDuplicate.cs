@@ -205,7 +205,7 @@ namespace Welririx.Resources
                 result = RecursivelySetPrimary(DuplicateContact, DuplicateContact);
             }
 
-            return Core.Result.Success;
+            return result;
         }
 
         private Core.Result RecursivelySetPrimary(IContactIdentity primaryDuplicate, IContactIdentity collectionParent)
