@@ -31,6 +31,10 @@ using Welririx.Records.Entity;
 
 namespace Welririx.Resources
 {
+	public interface ICreditRatingPointsBase : IComponentCode
+	{
+	}
+
 	#region ICreditRatingPoints
 
 	public interface ICreditRatingPoints : ICreditRatingPointsBase

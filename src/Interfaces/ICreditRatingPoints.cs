@@ -1,8 +1,0 @@
-using Welririx.Core.Business;
-
-namespace Welririx.Resources
-{
-	public interface ICreditRatingPointsBase : IComponentCode
-	{
-	}
-}
