@@ -315,7 +315,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
                                                                                  new string[]{
                                                                                 name,
                                                                                 "System.Int32",
@@ -347,7 +347,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
                                                                                  new string[]{
                                                                                 name,
                                                                                 "System.String",
@@ -379,7 +379,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
                                                                                  new string[]{
                                                                                 name,
                                                                                 "System.Int32",
@@ -411,7 +411,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
                                                                                  new string[]{
                                                                                 name,
                                                                                 "System.String",

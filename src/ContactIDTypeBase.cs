@@ -317,7 +317,7 @@ _contactIDTypeBaseData.ADDBY = (string)value;
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); ;
+						result = new Result(Core.ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); ;
 					}
 					break;
 				case "ADDDTTM":
@@ -341,7 +341,7 @@ _contactIDTypeBaseData.ADDDTTM = (DateTime)value;
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); ;
+						result = new Result(Core.ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); ;
 					}
 					break;
 				case "CODE":
@@ -367,7 +367,7 @@ _contactIDTypeBaseData.CODE = (string)value;
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); ;
+						result = new Result(Core.ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); ;
 					}
 					break;
 				case "DESCRIPT":
@@ -391,7 +391,7 @@ _contactIDTypeBaseData.DESCRIPT = (string)value;
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); ;
+						result = new Result(Core.ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); ;
 					}
 					break;
 				case "EFFDATE":
@@ -415,7 +415,7 @@ _contactIDTypeBaseData.EFFDATE = (DateTime)value;
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); ;
+						result = new Result(Core.ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); ;
 					}
 					break;
 				case "EXPDATE":
@@ -439,7 +439,7 @@ _contactIDTypeBaseData.EXPDATE = (DateTime)value;
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); ;
+						result = new Result(Core.ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); ;
 					}
 					break;
 				case "MODBY":
@@ -463,7 +463,7 @@ _contactIDTypeBaseData.MODBY = (string)value;
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); ;
+						result = new Result(Core.ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); ;
 					}
 					break;
 				case "MODDTTM":
@@ -487,7 +487,7 @@ _contactIDTypeBaseData.MODDTTM = (DateTime)value;
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); ;
+						result = new Result(Core.ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)})); ;
 					}
 					break;
 				default:

@@ -168,7 +168,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-                        _retVar = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+                        _retVar = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
                             new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;

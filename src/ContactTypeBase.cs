@@ -363,7 +363,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -395,7 +395,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.DateTime",
@@ -426,7 +426,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -458,7 +458,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -490,7 +490,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.DateTime",
@@ -522,7 +522,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.DateTime",
@@ -554,7 +554,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -586,7 +586,7 @@ namespace Welririx.Resources
 				}
 				else
 				{
-					result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
+					result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.DateTime",

@@ -184,7 +184,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						 res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						 res = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}// Is String
 					break;
 				default:

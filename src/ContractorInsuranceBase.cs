@@ -288,7 +288,7 @@ namespace Welririx.Resources
 						this._contractorInsuranceBaseData.SetNotNull("ADDBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -306,7 +306,7 @@ namespace Welririx.Resources
 						this._contractorInsuranceBaseData.SetNotNull("ADDDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "CONTRACTORINSURANCEKEY":
 				if (value is int)
@@ -326,7 +326,7 @@ namespace Welririx.Resources
 						this._contractorInsuranceBaseData.SetNotNull("CONTRACTORINSURANCEKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "INSURED":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -344,7 +344,7 @@ namespace Welririx.Resources
 						this._contractorInsuranceBaseData.SetNotNull("INSURED");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -362,7 +362,7 @@ namespace Welririx.Resources
 						this._contractorInsuranceBaseData.SetNotNull("MODBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -380,7 +380,7 @@ namespace Welririx.Resources
 						this._contractorInsuranceBaseData.SetNotNull("MODDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				default:
 				retResult = base.SetDataValue(name, value);

@@ -478,7 +478,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("ADDBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -496,7 +496,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("ADDDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "CONTRACTORSLICENSEKEY":
 				if (value is int)
@@ -516,7 +516,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("CONTRACTORSLICENSEKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "EXPDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -534,7 +534,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("EXPDATE");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "ISINACTIVE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -552,7 +552,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("ISINACTIVE");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "LICENSEE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -570,7 +570,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("LICENSEE");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "LICENSENUMBER":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -588,7 +588,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("LICENSENUMBER");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "LICENSETYPE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -606,7 +606,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("LICENSETYPE");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -624,7 +624,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("MODBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -642,7 +642,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("MODDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				default:
 				retResult = base.SetDataValue(name, value);

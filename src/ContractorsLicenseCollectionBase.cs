@@ -185,7 +185,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("CONTRACTORSLICENSEKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "LICENSEE":
 				if (value is int)
@@ -205,7 +205,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("LICENSEE");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "LICENSETYPE":
 				if (value is string)
@@ -225,7 +225,7 @@ namespace Welririx.Resources
 						this._contractorsLicenseBaseData.SetNotNull("LICENSETYPE");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				default:
 				retResult = base.SetDataValue(name, value);

@@ -506,7 +506,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
+						oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
 					}
 					break;
 				}
@@ -534,7 +534,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
+						oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
 					}
 					break;
 				}
@@ -564,7 +564,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); 
+						oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); 
 					}
 					break;
 				}
@@ -592,7 +592,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); 
+						oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); 
 					}
 					break;
 				}
@@ -620,7 +620,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
+						oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
 					}
 					break;
 				}
@@ -648,7 +648,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
+						oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); 
 					}
 					break;
 				}
@@ -676,7 +676,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
+						oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); 
 					}
 					break;
 				}

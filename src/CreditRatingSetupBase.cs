@@ -584,7 +584,7 @@ namespace Welririx.Resources
 						}
 						else
 						{
-							resResult = new Result(28011L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+							resResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 						}
 						break;
 					}
@@ -613,7 +613,7 @@ namespace Welririx.Resources
 						}
 						else
 						{
-							resResult = new Result(28011L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+							resResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 						}
 						break;
 					}
@@ -641,7 +641,7 @@ namespace Welririx.Resources
 						}
 						else
 						{
-							resResult = new Result(28011L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+							resResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 						}
 						break;
 					}
@@ -670,7 +670,7 @@ namespace Welririx.Resources
 						}
 						else
 						{
-							resResult = new Result(28011L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+							resResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 						}
 						break;
 					}
@@ -699,7 +699,7 @@ namespace Welririx.Resources
 						}
 						else
 						{
-							resResult = new Result(28011L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+							resResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 						}
 						break;
 					}
@@ -728,7 +728,7 @@ namespace Welririx.Resources
 						}
 						else
 						{
-							resResult = new Result(28011L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+							resResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 						}
 						break;
 					}
@@ -757,7 +757,7 @@ namespace Welririx.Resources
 						}
 						else
 						{
-							resResult = new Result(28011L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+							resResult = new Result(ResultCode.InvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 						}
 						break;
 					}

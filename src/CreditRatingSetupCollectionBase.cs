@@ -267,7 +267,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						individualResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", "CreditRatingSetupKey", "System.Int32", Convert.ToString(value)));
+						individualResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", "CreditRatingSetupKey", "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case("LATEPAYMENTPOINTSCODE"):   
@@ -295,7 +295,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						individualResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", "LatePaymentPointsCode", "System.String", Convert.ToString(value)));
+						individualResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", "LatePaymentPointsCode", "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

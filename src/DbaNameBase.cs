@@ -355,7 +355,7 @@ namespace Welririx.Resources
 						this._dbaNameBaseData.SetNotNull("ADDBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -373,7 +373,7 @@ namespace Welririx.Resources
 						this._dbaNameBaseData.SetNotNull("ADDDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "DBANAMEKEY":
 				if (value is int)
@@ -393,7 +393,7 @@ namespace Welririx.Resources
 						this._dbaNameBaseData.SetNotNull("DBANAMEKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "IDKEY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -411,7 +411,7 @@ namespace Welririx.Resources
 						this._dbaNameBaseData.SetNotNull("IDKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "ISPRIMARY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -429,7 +429,7 @@ namespace Welririx.Resources
 						this._dbaNameBaseData.SetNotNull("ISPRIMARY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -447,7 +447,7 @@ namespace Welririx.Resources
 						this._dbaNameBaseData.SetNotNull("MODBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -465,7 +465,7 @@ namespace Welririx.Resources
 						this._dbaNameBaseData.SetNotNull("MODDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "NAME":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -483,7 +483,7 @@ namespace Welririx.Resources
 						this._dbaNameBaseData.SetNotNull("NAME");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				default:
 				retResult = base.SetDataValue(name, value);

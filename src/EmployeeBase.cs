@@ -288,7 +288,7 @@ namespace Welririx.Resources
 						this._employeeBaseData.SetNotNull("ADDBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -306,7 +306,7 @@ namespace Welririx.Resources
 						this._employeeBaseData.SetNotNull("ADDDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "CONTACT":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -324,7 +324,7 @@ namespace Welririx.Resources
 						this._employeeBaseData.SetNotNull("CONTACT");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "EMPLOYEEKEY":
 				if (value is int)
@@ -344,7 +344,7 @@ namespace Welririx.Resources
 						this._employeeBaseData.SetNotNull("EMPLOYEEKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -362,7 +362,7 @@ namespace Welririx.Resources
 						this._employeeBaseData.SetNotNull("MODBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -380,7 +380,7 @@ namespace Welririx.Resources
 						this._employeeBaseData.SetNotNull("MODDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				default:
 				retResult = base.SetDataValue(name, value);

@@ -707,7 +707,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("ADDBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -725,7 +725,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("ADDDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "ALERTDEFINITIONKEY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -743,7 +743,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("ALERTDEFINITIONKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "ALERTTYPE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -761,7 +761,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("ALERTTYPE");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "APPENDEDALERTTEXT":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -779,7 +779,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("APPENDEDALERTTEXT");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "COMMENTS":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -797,7 +797,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("COMMENTS");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "DELINQUENCYMSALERTKEY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -815,7 +815,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("DELINQUENCYMSALERTKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "EFFDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -833,7 +833,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("EFFDATE");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "EXPDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -851,7 +851,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("EXPDATE");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "IDENTITYALERTKEY":
 				if (value is int)
@@ -871,7 +871,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("IDENTITYALERTKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "IDENTITYKEY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -889,7 +889,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("IDENTITYKEY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 				case "INITIATEDBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -907,7 +907,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("INITIATEDBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -925,7 +925,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("MODBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -943,7 +943,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("MODDTTM");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 				case "REASON":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -961,7 +961,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("REASON");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "RESOLUTION":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -979,7 +979,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("RESOLUTION");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				case "RESOLVEDBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -997,7 +997,7 @@ namespace Welririx.Resources
 						this._identityAlertBaseData.SetNotNull("RESOLVEDBY");
 				}
 				else
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new[] {name, "System.String", System.Convert.ToString(value)}));
 				break;
 				default:
 				retResult = base.SetDataValue(name, value);

@@ -490,7 +490,7 @@ namespace Welririx.Resources
 					        _identityAlertBaseData.SetNotNull("ALERTDEFINITIONKEY");
 				    }
                     else
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
 
@@ -516,7 +516,7 @@ namespace Welririx.Resources
 					        _identityAlertBaseData.SetNotNull("IDENTITYALERTKEY");
 				    }
                     else
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
 
@@ -541,7 +541,7 @@ namespace Welririx.Resources
 					        _identityAlertBaseData.SetNotNull("IDENTITYKEY");
 				    }
                     else
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                     break;
 
@@ -566,7 +566,7 @@ namespace Welririx.Resources
 					        _identityAlertBaseData.SetNotNull("INITIATEDBY");
 				    }
                     else
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                     break;
 
@@ -591,7 +591,7 @@ namespace Welririx.Resources
 					        _identityAlertBaseData.SetNotNull("REASON");
 				    }
                     else
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                     break;
 
@@ -616,7 +616,7 @@ namespace Welririx.Resources
 					        _identityAlertBaseData.SetNotNull("RESOLUTION");
 				    }
                     else
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                     break;
 
@@ -641,7 +641,7 @@ namespace Welririx.Resources
 					        _identityAlertBaseData.SetNotNull("RESOLVEDBY");
 				    }
                     else
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                     break;
 

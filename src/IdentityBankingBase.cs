@@ -1852,7 +1852,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 
@@ -1881,7 +1881,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 
@@ -1910,7 +1910,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -1939,7 +1939,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -1972,7 +1972,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2001,7 +2001,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2030,7 +2030,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2059,7 +2059,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2088,7 +2088,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2117,7 +2117,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2146,7 +2146,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2175,7 +2175,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2204,7 +2204,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2233,7 +2233,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2262,7 +2262,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2291,7 +2291,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2324,7 +2324,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2353,7 +2353,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2382,7 +2382,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2411,7 +2411,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2440,7 +2440,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2468,7 +2468,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -2496,7 +2496,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2525,7 +2525,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2554,7 +2554,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 					
@@ -2583,7 +2583,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						result = new Core.Result(28011L, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Core.Result(Core.ResultCode.InvalidValue, Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 					

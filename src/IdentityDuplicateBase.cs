@@ -617,7 +617,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oErr = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oErr = new Result(ResultCode.InvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":	//ADDDTTM
@@ -644,7 +644,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oErr = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oErr = new Result(ResultCode.InvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "DUPLICATECONTACT":	//DUPLICATECONTACT
@@ -671,7 +671,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oErr = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oErr = new Result(ResultCode.InvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "IDENTITYDUPLICATEKEY":	//IDENTITYDUPLICATEKEY
@@ -697,7 +697,7 @@ IsValid = false;
 					}
 					else
 					{
-						oErr = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oErr = new Result(ResultCode.InvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ISALIAS":	//ISALIAS
@@ -724,7 +724,7 @@ IsValid = false;
 					}
 					else
 					{
-						oErr = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oErr = new Result(ResultCode.InvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":	//MODBY
@@ -751,7 +751,7 @@ IsValid = false;
 					}
 					else
 					{
-						oErr = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oErr = new Result(ResultCode.InvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":	//MODDTTM
@@ -778,7 +778,7 @@ IsValid = false;
 					}
 					else
 					{
-						oErr = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oErr = new Result(ResultCode.InvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "PRIMARYCONTACT":	//PRIMARYCONTACT
@@ -805,7 +805,7 @@ IsValid = false;
 					}
 					else
 					{
-						oErr = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oErr = new Result(ResultCode.InvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -252,7 +252,7 @@ namespace Welririx.Resources {
 						}
 					}
 					else { // Cannot convert
-						oResult = new Result(28011L,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.InvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "IDENTITYDUPLICATEKEY":
@@ -274,7 +274,7 @@ namespace Welririx.Resources {
 						}
 					}
 					else { // Cannot convert
-						oResult = new Result(28011L,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.InvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "PRIMARYCONTACT":
@@ -295,7 +295,7 @@ namespace Welririx.Resources {
 						}
 					}
 					else { // Cannot convert
-						oResult = new Result(28011L,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.InvalidValue,ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

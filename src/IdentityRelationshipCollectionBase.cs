@@ -345,7 +345,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						rReturn = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						rReturn = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 				case "DESTINATIONRELATIONSHIP":
@@ -370,7 +370,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						rReturn = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value)));
+						rReturn = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value)));
 					}
 					break;
 				case "IDENTITYRELATIONSHIPKEY":
@@ -396,7 +396,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						rReturn = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						rReturn = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 				case "SOURCE":
@@ -421,7 +421,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						rReturn = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						rReturn = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 				case "SOURCERELATIONSHIP":
@@ -446,7 +446,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						rReturn = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value)));
+						rReturn = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String",Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -820,7 +820,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("ADDBY");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
 				break;
 
 				case "ADDDTTM": 
@@ -840,7 +840,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("ADDDTTM");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 
 				case "DETAILS": 
@@ -860,7 +860,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("DETAILS");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
 				break;
 
 				case "IDKEY": 
@@ -880,7 +880,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("IDKEY");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 
 				case "MODBY": 
@@ -900,7 +900,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("MODBY");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
 				break;
 
 				case "MODDTTM": 
@@ -920,7 +920,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("MODDTTM");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.DateTime", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.DateTime", System.Convert.ToString(value)}));
 				break;
 
 				case "NOTIFICATIONKEY": 
@@ -943,7 +943,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("NOTIFICATIONKEY");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.Int32", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.Int32", System.Convert.ToString(value)}));
 				break;
 
 				case "NOTIFICATIONMETHOD": 
@@ -963,7 +963,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("NOTIFICATIONMETHOD");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
 				break;
 
 				case "NOTIFICATIONTYPE": 
@@ -983,7 +983,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("NOTIFICATIONTYPE");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.String", System.Convert.ToString(value)}));
 				break;
 
 				case "REFERENCENUMBER": 
@@ -1003,7 +1003,7 @@ namespace Welririx.Resources
 						this._notificationBaseData.SetNotNull("REFERENCENUMBER");
 				}
 				else 
-					retResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.Int64", System.Convert.ToString(value)}));
+					retResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new[]{name, "System.Int64", System.Convert.ToString(value)}));
 				break;
 
 				default:

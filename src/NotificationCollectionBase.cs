@@ -289,7 +289,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        oResult = new Welririx.Core.Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
                 case "NOTIFICATIONKEY":
@@ -315,7 +315,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        oResult = new Welririx.Core.Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
                 case "NOTIFICATIONMETHOD":
@@ -342,7 +342,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        oResult = new Welririx.Core.Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
                 case "NOTIFICATIONTYPE":
@@ -369,7 +369,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        oResult = new Welririx.Core.Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
                 default:

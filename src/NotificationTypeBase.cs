@@ -395,7 +395,7 @@ namespace Welririx.Resources
                         }
 
                     } else {
-                        lastResult = new Result(28011L, ResultSeverity.Error, 
+                        lastResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, 
                                   LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
@@ -420,7 +420,7 @@ namespace Welririx.Resources
                         }
 
                     } else {
-                        lastResult = new Result(28011L, ResultSeverity.Error, 
+                        lastResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, 
                                   LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
@@ -447,7 +447,7 @@ namespace Welririx.Resources
                         }
 
                     } else {
-                        lastResult = new Result(28011L, ResultSeverity.Error, 
+                        lastResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, 
                                   LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
@@ -472,7 +472,7 @@ namespace Welririx.Resources
                         }
 
                     } else {
-                        lastResult = new Result(28011L, ResultSeverity.Error, 
+                        lastResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, 
                                   LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
@@ -497,7 +497,7 @@ namespace Welririx.Resources
                         }
 
                     } else {
-                        lastResult = new Result(28011L, ResultSeverity.Error, 
+                        lastResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, 
                                   LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
@@ -522,7 +522,7 @@ namespace Welririx.Resources
                         }
 
                     } else {
-                        lastResult = new Result(28011L, ResultSeverity.Error, 
+                        lastResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, 
                                   LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
@@ -547,7 +547,7 @@ namespace Welririx.Resources
                         }
 
                     } else {
-                        lastResult = new Result(28011L, ResultSeverity.Error, 
+                        lastResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, 
                                   LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
@@ -572,7 +572,7 @@ namespace Welririx.Resources
                         }
 
                     } else {
-                        lastResult = new Result(28011L, ResultSeverity.Error, 
+                        lastResult = new Result(ResultCode.InvalidValue, ResultSeverity.Error, 
                                   LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;

@@ -228,7 +228,7 @@ namespace Welririx.Resources
 					}
 					else
 					{
-						oRet = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oRet = new Result(ResultCode.InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				default : oRet = base.SetDataValue(name, value);

@@ -423,7 +423,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.String", Convert.ToString(value) }));
+                        oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.String", Convert.ToString(value) }));
                     }
                     break;
                 
@@ -451,7 +451,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.DateTime", Convert.ToString(value) }));
+                        oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.DateTime", Convert.ToString(value) }));
                     }
                     break;
                 
@@ -478,7 +478,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.String", Convert.ToString(value) }));
+                        oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.String", Convert.ToString(value) }));
                     }
                     break;
                 
@@ -506,7 +506,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.String", Convert.ToString(value) }));
+                        oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.String", Convert.ToString(value) }));
                     }
                     break;
 
@@ -534,7 +534,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.DateTime", Convert.ToString(value) }));
+                        oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.DateTime", Convert.ToString(value) }));
                     }
                     break;
                 
@@ -562,7 +562,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.DateTime", Convert.ToString(value) }));
+                        oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.DateTime", Convert.ToString(value) }));
                     }
                     break;
                 
@@ -590,7 +590,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.String", Convert.ToString(value) }));
+                        oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.String", Convert.ToString(value) }));
                     }
                     break;
                 
@@ -618,7 +618,7 @@ namespace Welririx.Resources
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.DateTime", Convert.ToString(value) }));
+                        oResult = new Result(ResultCode.InvalidValue, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", new string[] {name ,"System.DateTime", Convert.ToString(value) }));
                     }
                     break;
 

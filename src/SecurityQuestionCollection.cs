@@ -149,7 +149,7 @@ namespace Welririx.Resources
                 }
                 else
                 {
-                    return_v_Value = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    return_v_Value = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                 }
             }
             else
