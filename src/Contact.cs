@@ -861,7 +861,7 @@ namespace Welririx.Resources
                     catch (Exception exc)
                     {
                         oResult += this.RollBackTransaction("A_1031_1274");
-                        oResult += new Result(2031, ResultSeverity.Severe, exc);
+                        oResult += new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Severe, exc);
                     }
                 }
             }
@@ -902,7 +902,7 @@ namespace Welririx.Resources
                     catch (Exception exc)
                     {
                         oResult += this.RollBackTransaction("U_1031_1274");
-                        oResult += new Result(2032, ResultSeverity.Severe, exc);
+                        oResult += new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Severe, exc);
                     }
                 }
             }
@@ -940,7 +940,7 @@ namespace Welririx.Resources
                 catch (Exception exc)
                 {
                     oResult += this.RollBackTransaction("D_1031_1274");
-                    oResult += new Result(2033, ResultSeverity.Severe, exc);
+                    oResult += new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Severe, exc);
                 }
             }
 

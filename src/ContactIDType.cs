@@ -54,7 +54,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					result += RollBackTransaction("A_1031_2480");
-					result += new Result(2031, ResultSeverity.Error, e);
+					result += new Result((int)Core.ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -86,7 +86,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					result += RollBackTransaction("U_1031_2480");
-					result += new Result(2032, ResultSeverity.Error, e);
+					result += new Result((int)Core.ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -118,7 +118,7 @@ namespace Welririx.Resources
 				catch (Exception e)
 				{
 					result += RollBackTransaction("D_1031_2480");
-					result += new Result(2033, ResultSeverity.Error, e);
+					result += new Result((int)Core.ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, e);
 				}
 			}
 			return result;

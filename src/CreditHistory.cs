@@ -113,7 +113,7 @@ namespace Welririx.Resources
 				catch(Exception oException)
 				{
 					oResult = oResult.Add(RollBackTransaction(CreditHistory.AddSavePoint));
-					oResult = oResult.Add(new Result(2031, ResultSeverity.Severe, oException));
+					oResult = oResult.Add(new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Severe, oException));
 				}
 			}
 			return oResult;
@@ -145,7 +145,7 @@ namespace Welririx.Resources
 				catch(Exception oException)
 				{
 					oResult = oResult.Add(RollBackTransaction(CreditHistory.UpdateSavePoint));
-					oResult = oResult.Add(new Result(2032, ResultSeverity.Severe, oException));
+					oResult = oResult.Add(new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Severe, oException));
 				}
 			}
 			return oResult;
@@ -177,7 +177,7 @@ namespace Welririx.Resources
 				catch(Exception oException)
 				{
 					oResult = oResult.Add(RollBackTransaction(CreditHistory.DeleteSavePoint));
-					oResult = oResult.Add(new Result(2033, ResultSeverity.Severe, oException));
+					oResult = oResult.Add(new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Severe, oException));
 				}
 			}
 			return oResult;

@@ -937,7 +937,7 @@ namespace Welririx.Resources
 				catch(Exception oException)
 				{
 					oResult = oResult.Add(RollBackTransaction(CreditRatingLevel.AddSavePoint));
-					oResult = oResult.Add(new Result(2031, ResultSeverity.Severe, oException));
+					oResult = oResult.Add(new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Severe, oException));
 				}
 			}
 			return oResult;
@@ -968,7 +968,7 @@ namespace Welririx.Resources
 				catch(Exception oException)
 				{
 					oResult = oResult.Add(RollBackTransaction(CreditRatingLevel.UpdateSavePoint));
-					oResult = oResult.Add(new Result(2032, ResultSeverity.Severe, oException));
+					oResult = oResult.Add(new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Severe, oException));
 				}
 			}
 			return oResult;
@@ -1000,7 +1000,7 @@ namespace Welririx.Resources
 				catch(Exception oException)
 				{
 					oResult = oResult.Add(RollBackTransaction(CreditRatingLevel.DeleteSavePoint));
-					oResult = oResult.Add(new Result(2033, ResultSeverity.Severe, oException));
+					oResult = oResult.Add(new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Severe, oException));
 				}
 			}
 			return oResult;

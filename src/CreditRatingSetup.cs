@@ -76,7 +76,7 @@ namespace Welririx.Resources
 					catch( Exception ex )
 					{
 						resResult = resResult.Add( RollBackTransaction( AddSavePoint ) );
-						resResult = resResult.Add( new Result( 2031, ResultSeverity.Severe, ex ) );
+						resResult = resResult.Add( new Result( (int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Severe, ex ) );
 					}
 				}
 
@@ -105,7 +105,7 @@ namespace Welririx.Resources
 					catch( Exception ex )
 					{
 						resResult = resResult.Add( RollBackTransaction( UpdateSavePoint ) );
-						resResult = resResult.Add( new Result( 2032, ResultSeverity.Severe, ex ) );
+						resResult = resResult.Add( new Result( (int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Severe, ex ) );
 					}
 				}
 
@@ -134,7 +134,7 @@ namespace Welririx.Resources
 					catch( Exception ex )
 					{
 						resResult = resResult.Add( RollBackTransaction( DeleteSavePoint ) );
-						resResult = resResult.Add( new Result( 2033, ResultSeverity.Severe, ex ) );
+						resResult = resResult.Add( new Result( (int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Severe, ex ) );
 					}
 				}
 

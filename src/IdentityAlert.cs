@@ -67,7 +67,7 @@ namespace Welririx.Resources
 				catch(System.Exception exp)
 				{
 					result	+= this.RollBackTransaction( "A_1031_7022" );
-					result	+= new Result(2031, ResultSeverity.Error, exp);
+					result	+= new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Error, exp);
 				}
 			}
 
@@ -98,7 +98,7 @@ namespace Welririx.Resources
 				catch(System.Exception exp)
 				{
 					result	+= this.RollBackTransaction( "U_1031_7022" );
-					result	+= new Result(2032, ResultSeverity.Error, exp);
+					result	+= new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, exp);
 				}
 			}
 
@@ -129,7 +129,7 @@ namespace Welririx.Resources
 				catch(System.Exception exp)
 				{
 					result	+= this.RollBackTransaction( "D_1031_7022" );
-					result	+= new Result(2033, ResultSeverity.Error, exp);
+					result	+= new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, exp);
 				}
 			}
 

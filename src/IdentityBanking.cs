@@ -482,7 +482,7 @@ namespace Welririx.Resources
                 catch (Exception e)
                 {
                     rtn += this.RollBackTransaction("D_1031_7026");
-                    rtn += new Result(2033, ResultSeverity.Error, e);
+                    rtn += new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, e);
                 }
             }
 

@@ -63,7 +63,7 @@ namespace Welririx.Resources
         {
           //RollBack Transaction if there was a problem.
           result += RollBackTransaction("A_1031_7466");
-          result += new Result(2031,ResultSeverity.Error, e);
+          result += new Result((int)ResultMessage.ERROR_ADD_EXCEPTION,ResultSeverity.Error, e);
 
         }
       }
@@ -101,7 +101,7 @@ namespace Welririx.Resources
         {
           //RollBack Transaction if there was a problem.
           result += RollBackTransaction("U_1031_7466");
-          result += new Result(2032,ResultSeverity.Error, e);
+          result += new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION,ResultSeverity.Error, e);
 
         }
       }
@@ -138,7 +138,7 @@ namespace Welririx.Resources
         {
           //RollBack Transaction if there was a problem.
           result += RollBackTransaction("D_1031_7466");
-          result += new Result(2033,ResultSeverity.Error, e);
+          result += new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION,ResultSeverity.Error, e);
 
         }
       }

@@ -72,7 +72,7 @@ namespace Welririx.Resources
                 catch (Exception ex)
                 {
                     result = result.Add(this.RollBackTransaction(AddSavePoint));
-                    result = result.Add(new Core.Result(2031L, Core.ResultSeverity.Error, ex));
+                    result = result.Add(new Core.Result((int)Core.ResultMessage.ERROR_ADD_EXCEPTION, Core.ResultSeverity.Error, ex));
                 }
             }
 
@@ -113,7 +113,7 @@ namespace Welririx.Resources
                 catch (Exception ex)
                 {
                     result = result.Add(this.RollBackTransaction(DeleteSavePoint));
-                    result = result.Add(new Core.Result(2033L, Core.ResultSeverity.Error, ex));
+                    result = result.Add(new Core.Result((int)Core.ResultMessage.ERROR_DELETE_EXCEPTION, Core.ResultSeverity.Error, ex));
                 }
             }
 

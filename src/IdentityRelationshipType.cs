@@ -66,7 +66,7 @@ namespace Welririx.Resources
 			catch (Exception ex)
 			{
 				res = res.Add(RollBackTransaction(AddSavePoint));
-				res = res.Add(new Result(2031, ResultSeverity.Error, ex));
+				res = res.Add(new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Error, ex));
 			}
 
 			return res;
@@ -97,7 +97,7 @@ namespace Welririx.Resources
 			catch (Exception ex)
 			{
 				res = res.Add(RollBackTransaction(UpdateSavePoint));
-				res = res.Add(new Result(2032, ResultSeverity.Error, ex));
+				res = res.Add(new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, ex));
 			}
 
 			return res;
@@ -128,7 +128,7 @@ namespace Welririx.Resources
 			catch (Exception ex)
 			{
 				res = res.Add(RollBackTransaction(DeleteSavePoint));
-				res = res.Add(new Result(2033, ResultSeverity.Error, ex));
+				res = res.Add(new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, ex));
 			}
 
 			return res;

@@ -44,7 +44,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("A_1031_2992");
-					result += new Result(2031L, ResultSeverity.Error, ex);
+					result += new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -74,7 +74,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("U_1031_2992");
-					result += new Result(2032L, ResultSeverity.Error, ex);
+					result += new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -104,7 +104,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("D_1031_2992");
-					result += new Result(2033L, ResultSeverity.Error, ex);
+					result += new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, ex);
 				}
 			}
 			return result;

@@ -48,7 +48,7 @@ namespace Welririx.Resources
                     catch (Exception ex)
                     {
                         oResult = oResult.Add(RollBackTransaction(AddSavePoint));
-                        oResult = oResult.Add(new Result(2031L, ResultSeverity.Error, ex));
+                        oResult = oResult.Add(new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Error, ex));
                     }
                 }
             }
@@ -77,7 +77,7 @@ namespace Welririx.Resources
                 catch (Exception ex)
                 {
                     oResult = oResult.Add(RollBackTransaction(DeleteSavePoint));
-                    oResult = oResult.Add(new Result(2033L, ResultSeverity.Error, ex));
+                    oResult = oResult.Add(new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, ex));
                 }
             }
 
@@ -111,7 +111,7 @@ namespace Welririx.Resources
                     catch (Exception ex)
                     {
                         oResult = oResult.Add(RollBackTransaction(UpdateSavePoint));
-                        oResult = oResult.Add(new Result(2032L, ResultSeverity.Error, ex));
+                        oResult = oResult.Add(new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, ex));
                     }
                 }
             }

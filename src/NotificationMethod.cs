@@ -74,7 +74,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(RollBackTransaction(AddSavePoint));
-					myResult = myResult.Add(new Result(2031, ResultSeverity.Error, ex));
+					myResult = myResult.Add(new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Error, ex));
 				}
 			}
 			return myResult;
@@ -108,7 +108,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(RollBackTransaction(DeleteSavePoint));
-					myResult = myResult.Add(new Result(2033, ResultSeverity.Error, ex));
+					myResult = myResult.Add(new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, ex));
 				}
 			}
 			return myResult;
@@ -142,7 +142,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(RollBackTransaction(UpdateSavePoint));
-					myResult = myResult.Add(new Result(2032, ResultSeverity.Error, ex));
+					myResult = myResult.Add(new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, ex));
 				}
 			}
 			return myResult;

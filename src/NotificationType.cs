@@ -59,7 +59,7 @@ namespace Welririx.Resources
                 }
                 catch (Exception e) {
                     lastResult = lastResult.Add(RollBackTransaction(AddSavePoint));
-                    lastResult = lastResult.Add(new Result(2031L, ResultSeverity.Error, e));
+                    lastResult = lastResult.Add(new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Error, e));
                 }
             }
             return lastResult;
@@ -82,7 +82,7 @@ namespace Welririx.Resources
                 }
                 catch (Exception e) {
                     lastResult = lastResult.Add(RollBackTransaction(DeleteSavePoint));
-                    lastResult = lastResult.Add(new Result(2033L, ResultSeverity.Error, e));
+                    lastResult = lastResult.Add(new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, e));
                 }
             }
             return lastResult;
@@ -105,7 +105,7 @@ namespace Welririx.Resources
                 }
                 catch (Exception e) {
                     lastResult = lastResult.Add(RollBackTransaction(UpdateSavePoint));
-                    lastResult = lastResult.Add(new Result(2032L, ResultSeverity.Error, e));
+                    lastResult = lastResult.Add(new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, e));
                 }
             }
             return lastResult;

@@ -75,7 +75,7 @@ namespace Welririx.Resources
                 catch (System.Exception e)
                 {
                     oResult = oResult.Add(this.RollBackTransaction(AddSavePoint));
-                    oResult = oResult.Add(new Result(2031, ResultSeverity.Exception, e));
+                    oResult = oResult.Add(new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Exception, e));
                 }
             }
 
@@ -136,7 +136,7 @@ namespace Welririx.Resources
                 catch (System.Exception e)
                 {
                     oResult = oResult.Add(this.RollBackTransaction(DeleteSavePoint));
-                    oResult = oResult.Add(new Result(2033, ResultSeverity.Exception, e));
+                    oResult = oResult.Add(new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Exception, e));
                 }
             }
 
@@ -168,7 +168,7 @@ namespace Welririx.Resources
                 catch (System.Exception e)
                 {
                     oResult = oResult.Add(this.RollBackTransaction(UpdateSavePoint));
-                    oResult = oResult.Add(new Result(2032, ResultSeverity.Exception, e));
+                    oResult = oResult.Add(new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Exception, e));
                 }
             }
 
