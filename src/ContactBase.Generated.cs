@@ -75,7 +75,7 @@ namespace Welririx.Resources
 				Result tempResult = null;
 				IComponent tempReturn = null;
 				tempResult = GetChild("Welririx.Resources.VendorContactCollection", "VendorContact", out tempReturn);
-				if(tempResult[0].Code == 30)
+				if(tempResult[0].Code == ResultCode.COMPONENT_NOT_FOUND)
 				((Welririx.Resources.IVendorContactCollectionBase)(Welririx.Resources.IVendorContactCollection)tempReturn).Contact = this._contactBaseData.CNTCTKEY;
 				
 				return (Welririx.Resources.IVendorContactCollection) tempReturn;			}
@@ -91,7 +91,7 @@ namespace Welririx.Resources
 					_contactBaseData.SetNotNull("WEBUSERKEY");
 				}
 				tempResult = GetChild("Welririx.DynamicPortal.WebUser", "WebUser", ref tempReturn, true);
-				if(tempResult[0].Code == 30)
+				if(tempResult[0].Code == ResultCode.COMPONENT_NOT_FOUND)
 				{
 					((Welririx.DynamicPortal.IWebUserBase)(Welririx.DynamicPortal.IWebUser)tempReturn).WebUserKey = this._contactBaseData.WEBUSERKEY;
 				}else if(tempReturn != null)

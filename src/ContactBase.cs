@@ -69,7 +69,7 @@ namespace Welririx.Resources
 				IComponent ret;
 
 				Result res = this.GetChild("Welririx.Property.AddressContactLinkCollection", "AddressContactLinks", out ret);
-				if (res[0].Code == 30) //Not Loaded
+				if (res[0].Code == ResultCode.COMPONENT_NOT_FOUND) //Not Loaded
 				{
 					((Welririx.Property.IAddressContactLinkCollectionBase)ret).Contact = this._contactBaseData.CNTCTKEY;
 				}
@@ -87,7 +87,7 @@ namespace Welririx.Resources
 				IComponent ret;
 
 				Result res = this.GetChild("Welririx.Incident.IncidentPersonsCollection", "ContactIncPsn", out ret);
-				if (res[0].Code == 30) //Not Loaded
+				if (res[0].Code == ResultCode.COMPONENT_NOT_FOUND) //Not Loaded
 				{
 					((Welririx.Incident.IIncidentPersonsCollectionBase)ret).Contact = this._contactBaseData.CNTCTKEY;
 				}
@@ -105,7 +105,7 @@ namespace Welririx.Resources
 				IComponent ret;
 
 				Result res = this.GetChild("Welririx.Incident.IncidentCollection", "ContactsIncFK", out ret);
-				if (res[0].Code == 30) //Not Loaded
+				if (res[0].Code == ResultCode.COMPONENT_NOT_FOUND) //Not Loaded
 				{
 					((Welririx.Incident.IIncidentCollectionBase)ret).IncidentContact = this._contactBaseData.CNTCTKEY;
 				}
@@ -136,7 +136,7 @@ namespace Welririx.Resources
 				}
 	
 				res = this.GetChild("Welririx.Resources.ContactType", "ContactType", ref ret, true);
-				if (res[0].Code == 30) //Not Loaded
+				if (res[0].Code == ResultCode.COMPONENT_NOT_FOUND) //Not Loaded
 				{
 					((Welririx.Core.Business.IComponentCode)ret).Code = _contactBaseData.CONTACTTYPE;
 				}
@@ -202,7 +202,7 @@ namespace Welririx.Resources
 				IComponent ret;
 
 				Result res = this.GetChild("Welririx.CRM.CustomerCallCollection", "CustomerCallContact", out ret);
-				if (res[0].Code == 30) //Not Loaded
+				if (res[0].Code == ResultCode.COMPONENT_NOT_FOUND) //Not Loaded
 				{
 					((Welririx.CRM.ICustomerCallCollectionBase)ret).Contact = this._contactBaseData.CNTCTKEY;
 				}
@@ -233,7 +233,7 @@ namespace Welririx.Resources
 				}
 	
 				res = this.GetChild("Welririx.Resources.ContactIdentity", "Identity", ref ret, true);
-				if (res[0].Code == 30) //Not Loaded
+				if (res[0].Code == ResultCode.COMPONENT_NOT_FOUND) //Not Loaded
 				{
 					((Welririx.Resources.IContactIdentityBase)ret).IdentityKey = _contactBaseData.IDKEY;
 				}
@@ -299,7 +299,7 @@ namespace Welririx.Resources
 				IComponent ret;
 
 				Result res = this.GetChild("Welririx.Resources.ManufacturerContactCollection", "ManufacturerContact", out ret);
-				if (res[0].Code == 30) //Not Loaded
+				if (res[0].Code == ResultCode.COMPONENT_NOT_FOUND) //Not Loaded
 				{
 					((Welririx.Resources.IManufacturerContactCollectionBase)ret).Contact = this._contactBaseData.CNTCTKEY;
 				}

@@ -111,7 +111,7 @@ namespace Welririx.Resources
 					this._contractorInsuranceBaseData.SetNotNull("INSURED");
 				}
 				res = GetChild("Welririx.Resources.ContactIdentity", "Insured", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IContactIdentityBase)child).IdentityKey = this._contractorInsuranceBaseData.INSURED;
 				}

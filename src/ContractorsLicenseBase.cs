@@ -172,7 +172,7 @@ namespace Welririx.Resources
 					this._contractorsLicenseBaseData.SetNotNull("LICENSEE");
 				}
 				res = GetChild("Welririx.Resources.ContactIdentity", "Licensee", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IContactIdentityBase)child).IdentityKey = this._contractorsLicenseBaseData.LICENSEE;
 				}
@@ -257,7 +257,7 @@ namespace Welririx.Resources
 					this._contractorsLicenseBaseData.SetNotNull("LICENSETYPE");
 				}
 				res = GetChild("Welririx.Resources.LicenseType", "LicenseType", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IComponentCode)child).Code = this._contractorsLicenseBaseData.LICENSETYPE;
 				}

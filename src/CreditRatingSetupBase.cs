@@ -128,7 +128,7 @@ namespace Welririx.Resources
 					
 					result = GetChild( "Welririx.Resources.CreditRatingPoints", "LatePaymentPointsCode", ref oChild, true);
 
-					if (result[0].Code == 30)
+					if (result[0].Code == ResultCode.NoRecordsFound)
 					{
 						((ICreditRatingPoints)oChild).Code = this._creditRatingSetupBaseData.LATEPAYMENTPOINTSCODE;
 					}

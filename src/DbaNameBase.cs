@@ -111,7 +111,7 @@ namespace Welririx.Resources
 					this._dbaNameBaseData.SetNotNull("IDKEY");
 				}
 				res = GetChild("Welririx.Resources.ContactIdentity", "Identity", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IContactIdentityBase)child).IdentityKey = this._dbaNameBaseData.IDKEY;
 				}

@@ -342,7 +342,7 @@ namespace Welririx.Resources
 					this._identityAlertBaseData.SetNotNull("IDENTITYKEY");
 				}
 				res = GetChild("Welririx.Resources.ContactIdentity", "Identity", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IContactIdentityBase)child).IdentityKey = this._identityAlertBaseData.IDENTITYKEY;
 				}

@@ -906,7 +906,7 @@ namespace Welririx.Resources
 					_identityBankingBaseData.SetNotNull("IDENTITYKEY");
 				}
 				result = GetChild("Welririx.Resources.ContactIdentity", "Identity", ref child, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == Core.ResultCode.NoRecordsFound)
 				{
 					((IContactIdentity)child).IdentityKey = _identityBankingBaseData.IDENTITYKEY;
 				}

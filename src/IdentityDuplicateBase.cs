@@ -55,7 +55,7 @@ namespace Welririx.Resources
 
 				retVal = GetChild("Welririx.Resources.ContactIdentity", "DuplicateContact", ref oComponent, true);
 	            
-                if (retVal[0].Code == 30L)
+                if (retVal[0].Code == ResultCode.NoRecordsFound)
                 {
 					((IContactIdentityBase)oComponent).IdentityKey = _identityDuplicateBaseData.DUPLICATECONTACT;
                 }
@@ -215,7 +215,7 @@ namespace Welririx.Resources
 
 				retVal = GetChild("Welririx.Resources.ContactIdentity", "PrimaryContact", ref oComponent, true);
 	            
-                if (retVal[0].Code == 30L)
+                if (retVal[0].Code == ResultCode.NoRecordsFound)
                 {
 					((IContactIdentityBase)oComponent).IdentityKey = _identityDuplicateBaseData.PRIMARYCONTACT;
                 }

@@ -568,7 +568,7 @@ namespace Welririx.Resources
 				this._identityRelationshipBaseData.SetNotNull("DESTINATION");
 			}
 			result = this.GetChild("Welririx.Resources.ContactIdentity", "Destination", ref childComponent, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == ResultCode.NoRecordsFound)
 				((IContactIdentityBase)((IContactIdentity)childComponent)).IdentityKey = this._identityRelationshipBaseData.DESTINATION;
 			else if(childComponent != null) {
 				this._identityRelationshipBaseData.DESTINATION = ((IContactIdentityBase)((IContactIdentity)childComponent)).IdentityKey;
@@ -619,7 +619,7 @@ namespace Welririx.Resources
 				this._identityRelationshipBaseData.SetNotNull("DESTINATIONRELATIONSHIP");
 			}
 			result = this.GetChild("Welririx.Resources.IdentityRelationshipType", "DestinationRelationship", ref childComponent, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == ResultCode.NoRecordsFound)
 				((IComponentCode)((IIdentityRelationshipType)childComponent)).Code = this._identityRelationshipBaseData.DESTINATIONRELATIONSHIP;
 			else if(childComponent != null) {
 				this._identityRelationshipBaseData.DESTINATIONRELATIONSHIP = ((IComponentCode)((IIdentityRelationshipType)childComponent)).Code;
@@ -775,7 +775,7 @@ namespace Welririx.Resources
 				this._identityRelationshipBaseData.SetNotNull("SOURCE");
 			}
 			result = this.GetChild("Welririx.Resources.ContactIdentity", "Source", ref childComponent, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == ResultCode.NoRecordsFound)
 				((IContactIdentityBase)((IContactIdentity)childComponent)).IdentityKey = this._identityRelationshipBaseData.SOURCE;
 			else if(childComponent != null) {
 				this._identityRelationshipBaseData.SOURCE = ((IContactIdentityBase)((IContactIdentity)childComponent)).IdentityKey;
@@ -826,7 +826,7 @@ namespace Welririx.Resources
 				this._identityRelationshipBaseData.SetNotNull("SOURCERELATIONSHIP");
 			}
 			result = this.GetChild("Welririx.Resources.IdentityRelationshipType", "SourceRelationship", ref childComponent, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == ResultCode.NoRecordsFound)
 				((IComponentCode)((IIdentityRelationshipType)childComponent)).Code = this._identityRelationshipBaseData.SOURCERELATIONSHIP;
 			else if(childComponent != null) {
 				this._identityRelationshipBaseData.SOURCERELATIONSHIP = ((IComponentCode)((IIdentityRelationshipType)childComponent)).Code;

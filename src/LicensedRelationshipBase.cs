@@ -179,7 +179,7 @@ namespace Welririx.Resources
 					this._licensedRelationshipBaseData.SetNotNull("LICENSEE");
 				}
 				res = GetChild("Welririx.Resources.ContactIdentity", "Licensee", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IContactIdentityBase)child).IdentityKey = this._licensedRelationshipBaseData.LICENSEE;
 				}
@@ -231,7 +231,7 @@ namespace Welririx.Resources
 					this._licensedRelationshipBaseData.SetNotNull("LICENSEPROVIDEDFOR");
 				}
 				res = GetChild("Welririx.Resources.ContactIdentity", "LicenseProvidedFor", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IContactIdentityBase)child).IdentityKey = this._licensedRelationshipBaseData.LICENSEPROVIDEDFOR;
 				}

@@ -77,7 +77,7 @@ namespace Welririx.Resources
 					this._manufacturerContactBaseData.SetNotNull("CONTACT");
 				}
 				res = GetChild("Welririx.Resources.Contact", "Contact", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IContactBase)child).ContactKey = this._manufacturerContactBaseData.CONTACT;
 				}

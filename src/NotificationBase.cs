@@ -83,7 +83,7 @@ namespace Welririx.Resources
 					this._notificationBaseData.SetNotNull("IDKEY");
 				}
 				res = GetChild(typeof(ContactIdentity).FullName, "ContactIdentity", ref child, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IContactIdentityBase)child).IdentityKey = this._notificationBaseData.IDKEY;
 				}
@@ -214,7 +214,7 @@ namespace Welririx.Resources
 					this._notificationBaseData.SetNotNull("NOTIFICATIONMETHOD");
 				}
 				res = GetChild(typeof(NotificationMethod).FullName, "NotificationMethod", ref child, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IComponentCode)child).Code = this._notificationBaseData.NOTIFICATIONMETHOD;
 				}
@@ -268,7 +268,7 @@ namespace Welririx.Resources
 					this._notificationBaseData.SetNotNull("NOTIFICATIONTYPE");
 				}
 				res = GetChild(typeof(NotificationType).FullName, "NotificationType", ref child, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == ResultCode.NoRecordsFound)
 				{
 					((IComponentCode)child).Code = this._notificationBaseData.NOTIFICATIONTYPE;
 				}
