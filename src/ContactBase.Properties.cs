@@ -61,11 +61,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.MOBILE != value)
 				{
 					_contactBaseData.SetDirty("MOBILE");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -79,7 +79,7 @@ namespace Welririx.Resources
 					_contactBaseData.MOBILE = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("MOBILE", _contactBaseData.MOBILE);
 				}
@@ -114,11 +114,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.PGR != value)
 				{
 					_contactBaseData.SetDirty("PGR");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -132,7 +132,7 @@ namespace Welririx.Resources
 					_contactBaseData.PGR = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("PGR", _contactBaseData.PGR);
 				}
@@ -167,11 +167,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.PGRPIN != value)
 				{
 					_contactBaseData.SetDirty("PGRPIN");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -185,7 +185,7 @@ namespace Welririx.Resources
 					_contactBaseData.PGRPIN = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("PGRPIN", _contactBaseData.PGRPIN);
 				}
@@ -243,11 +243,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.POSITION != value)
 				{
 					_contactBaseData.SetDirty("POSITION");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -261,7 +261,7 @@ namespace Welririx.Resources
 					_contactBaseData.POSITION = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("POSITION", _contactBaseData.POSITION);
 				}
@@ -296,11 +296,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.ZIP != value)
 				{
 					_contactBaseData.SetDirty("ZIP");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -314,7 +314,7 @@ namespace Welririx.Resources
 					_contactBaseData.ZIP = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("ZIP", _contactBaseData.ZIP);
 				}
@@ -457,11 +457,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.REFNO != value)
 				{
 					_contactBaseData.SetDirty("REFNO");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -475,7 +475,7 @@ namespace Welririx.Resources
 					_contactBaseData.REFNO = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("REFNO", _contactBaseData.REFNO);
 				}
@@ -510,11 +510,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.REFERENCEVALUE1 != value)
 				{
 					_contactBaseData.SetDirty("REFERENCEVALUE1");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -528,7 +528,7 @@ namespace Welririx.Resources
 					_contactBaseData.REFERENCEVALUE1 = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("REFERENCEVALUE1", _contactBaseData.REFERENCEVALUE1);
 				}
@@ -563,11 +563,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.REFERENCEVALUE2 != value)
 				{
 					_contactBaseData.SetDirty("REFERENCEVALUE2");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -581,7 +581,7 @@ namespace Welririx.Resources
 					_contactBaseData.REFERENCEVALUE2 = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("REFERENCEVALUE2", _contactBaseData.REFERENCEVALUE2);
 				}
@@ -616,11 +616,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SALARY != value)
 				{
 					_contactBaseData.SetDirty("SALARY");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -634,7 +634,7 @@ namespace Welririx.Resources
 					_contactBaseData.SALARY = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SALARY", _contactBaseData.SALARY);
 				}
@@ -669,11 +669,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASCASSBARCODE != value)
 				{
 					_contactBaseData.SetDirty("SEASCASSBARCODE");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -687,7 +687,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASCASSBARCODE = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASCASSBARCODE", _contactBaseData.SEASCASSBARCODE);
 				}
@@ -722,11 +722,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASCASSVALIDATIONDT != value)
 				{
 					_contactBaseData.SetDirty("SEASCASSVALIDATIONDT");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -740,7 +740,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASCASSVALIDATIONDT = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASCASSVALIDATIONDT", _contactBaseData.SEASCASSVALIDATIONDT);
 				}
@@ -775,11 +775,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASADDR1 != value)
 				{
 					_contactBaseData.SetDirty("SEASADDR1");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -793,7 +793,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASADDR1 = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASADDR1", _contactBaseData.SEASADDR1);
 				}
@@ -828,11 +828,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASADDR2 != value)
 				{
 					_contactBaseData.SetDirty("SEASADDR2");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -846,7 +846,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASADDR2 = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASADDR2", _contactBaseData.SEASADDR2);
 				}
@@ -881,11 +881,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASCARRT != value)
 				{
 					_contactBaseData.SetDirty("SEASCARRT");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -899,7 +899,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASCARRT = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASCARRT", _contactBaseData.SEASCARRT);
 				}
@@ -934,11 +934,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASCASSVALIDATIONDESC != value)
 				{
 					_contactBaseData.SetDirty("SEASCASSVALIDATIONDESC");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -952,7 +952,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASCASSVALIDATIONDESC = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASCASSVALIDATIONDESC", _contactBaseData.SEASCASSVALIDATIONDESC);
 				}
@@ -987,11 +987,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASCASSVALIDATIONSTATUS != value)
 				{
 					_contactBaseData.SetDirty("SEASCASSVALIDATIONSTATUS");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1005,7 +1005,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASCASSVALIDATIONSTATUS = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASCASSVALIDATIONSTATUS", _contactBaseData.SEASCASSVALIDATIONSTATUS);
 				}
@@ -1040,11 +1040,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASCASSVER != value)
 				{
 					_contactBaseData.SetDirty("SEASCASSVER");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1058,7 +1058,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASCASSVER = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASCASSVER", _contactBaseData.SEASCASSVER);
 				}
@@ -1093,11 +1093,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASCITY != value)
 				{
 					_contactBaseData.SetDirty("SEASCITY");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1111,7 +1111,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASCITY = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASCITY", _contactBaseData.SEASCITY);
 				}
@@ -1146,11 +1146,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASCNTRY != value)
 				{
 					_contactBaseData.SetDirty("SEASCNTRY");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1164,7 +1164,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASCNTRY = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASCNTRY", _contactBaseData.SEASCNTRY);
 				}
@@ -1199,11 +1199,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASDAYPHN != value)
 				{
 					_contactBaseData.SetDirty("SEASDAYPHN");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1217,7 +1217,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASDAYPHN = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASDAYPHN", _contactBaseData.SEASDAYPHN);
 				}
@@ -1252,11 +1252,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASDPC != value)
 				{
 					_contactBaseData.SetDirty("SEASDPC");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1270,7 +1270,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASDPC = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASDPC", _contactBaseData.SEASDPC);
 				}
@@ -1305,11 +1305,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASFROMDT != value)
 				{
 					_contactBaseData.SetDirty("SEASFROMDT");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1323,7 +1323,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASFROMDT = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASFROMDT", _contactBaseData.SEASFROMDT);
 				}
@@ -1358,11 +1358,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASTODT != value)
 				{
 					_contactBaseData.SetDirty("SEASTODT");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1376,7 +1376,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASTODT = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASTODT", _contactBaseData.SEASTODT);
 				}
@@ -1411,11 +1411,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASEVEPHN != value)
 				{
 					_contactBaseData.SetDirty("SEASEVEPHN");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1429,7 +1429,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASEVEPHN = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASEVEPHN", _contactBaseData.SEASEVEPHN);
 				}
@@ -1464,11 +1464,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASFAX != value)
 				{
 					_contactBaseData.SetDirty("SEASFAX");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1482,7 +1482,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASFAX = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASFAX", _contactBaseData.SEASFAX);
 				}
@@ -1517,11 +1517,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASLOT != value)
 				{
 					_contactBaseData.SetDirty("SEASLOT");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1535,7 +1535,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASLOT = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASLOT", _contactBaseData.SEASLOT);
 				}
@@ -1570,11 +1570,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				bool oldNewValue = false;
+				bool changed = false;
 				if (_contactBaseData.SEASZIP != value)
 				{
 					_contactBaseData.SetDirty("SEASZIP");
-					oldNewValue = true;
+					changed = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -1588,7 +1588,7 @@ namespace Welririx.Resources
 					_contactBaseData.SEASZIP = value;
 				}
 
-				if (oldNewValue)
+				if (changed)
 				{
 					this.InternalOnPropertyChanged("SEASZIP", _contactBaseData.SEASZIP);
 				}

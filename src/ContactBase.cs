@@ -824,12 +824,12 @@ namespace Welririx.Resources
 			set 
 			{
 				bool notify = false;
-				// is this the first assignment? or a changed value?
-				bool initial = false;
+				// has the value changed?
+				bool changed = false;
 				if (_contactBaseData.CNTCTKEY != value)
 				{
 					_contactBaseData.SetDirty("CNTCTKEY");
-                    initial = true;
+                    changed = true;
 					IsValid = false;
 					IsLoaded = false;
 					notify = true;
@@ -851,7 +851,7 @@ namespace Welririx.Resources
 					NotifyParent();
 				}
 
-				if (initial) 
+				if (changed) 
 			   {
 				  InternalOnPropertyChanged("CNTCTKEY",_contactBaseData.CNTCTKEY);
 			   }

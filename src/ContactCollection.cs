@@ -46,12 +46,12 @@ namespace Welririx.Resources
         private Result PreloadIdentities()
         {
             IContactIdentityCollection identities = ServerApplication.NewComponent<IContactIdentityCollection>();
-            IList<int> contactIdList = new List<int>();
+            IList<int> identityKeyList = new List<int>();
             foreach (IContact contact in this)
             {
-                contactIdList.Add((int)contact.GetDataValue("IDKEY"));
+                identityKeyList.Add((int)contact.GetDataValue("IDKEY"));
             }
-            Result result = identities.LoadPerBatch(contactIdList);
+            Result result = identities.LoadPerBatch(identityKeyList);
             List<IContactIdentity> identityList = identities.List.Cast<IContactIdentity>().ToList();
             if (result.IsSuccess)
             {

@@ -48,7 +48,7 @@ namespace Welririx.Resources
 			set
 			{
 				bool _isValueChanged = false;
-				bool _isChildNotified = false;
+				bool _notifyParent = false;
 
 				if(_contactIDTypeBaseData.CODE != value)
 				{
@@ -56,7 +56,7 @@ namespace Welririx.Resources
 					_isValueChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-					_isChildNotified = true;
+					_notifyParent = true;
 				}
 
                 if (Component.IsEmptyValue(value))
@@ -70,7 +70,7 @@ namespace Welririx.Resources
 					_contactIDTypeBaseData.CODE = value;
                 }
 
-				if(_isChildNotified)
+				if(_notifyParent)
 				{
 		            NotifyParent();
 				}

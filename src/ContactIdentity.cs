@@ -165,13 +165,13 @@ namespace Welririx.Resources
 
                             try
                             {
-                                DateTime toDateRange = DateTime.Now.AddDays(-setups[0].LookBackPeriodDays);
+                                DateTime fromDate = DateTime.Now.AddDays(-setups[0].LookBackPeriodDays);
 
                                 //Calculate Total Credit points gained for this Identity
                                 ICreditHistory creditHistory = ServerApplication.NewComponent("Welririx.Resources.CreditHistory", this.UserInfo) as ICreditHistory;
                                 if (creditHistory != null)
                                 {
-                                    result += creditHistory.CalculateIdentityTotalCreditPoints(identityKey, toDateRange.Date, out creditScore);
+                                    result += creditHistory.CalculateIdentityTotalCreditPoints(identityKey, fromDate.Date, out creditScore);
                                 }
 
                                 //Map credit score to  Credit rating level of Identity
@@ -231,7 +231,7 @@ namespace Welririx.Resources
         public Result CheckSimilarIdentities(IContact contactToCheck)
         {
             IContactIdentityCollection similarIdentityCollection = (IContactIdentityCollection)ServerApplication.NewComponent("Welririx.Resources.ContactIdentityCollection", this.UserInfo);
-            DBOperativeCollection contactIdentities = new DBOperativeCollection();
+            DBOperativeCollection searchCriteria = new DBOperativeCollection();
             Result result = Result.Success;
 
             if (similarIdentityCollection == null)
@@ -241,14 +241,14 @@ namespace Welririx.Resources
             else if (!string.IsNullOrEmpty(this.LastName))
             {
                 similarIdentityCollection.LastName = this.LastName;
-                contactIdentities = similarIdentityCollection.LoadContactIdentitiesDBOperativeCollection();
+                searchCriteria = similarIdentityCollection.LoadContactIdentitiesDBOperativeCollection();
 
                 if (!string.IsNullOrEmpty(contactToCheck.AddressLine1.Trim()) &&
                         !string.IsNullOrEmpty(contactToCheck.City.Trim()) &&
                             !string.IsNullOrEmpty(contactToCheck.State.Trim()) &&
                                 !string.IsNullOrEmpty(contactToCheck.PostalCode.Trim()))
                 {
-                    result = similarIdentityCollection.LoadSimilarContactIdentitiesAddress(contactToCheck, contactIdentities);
+                    result = similarIdentityCollection.LoadSimilarContactIdentitiesAddress(contactToCheck, searchCriteria);
 
                     if (result.IsSuccess && similarIdentityCollection.Count > 0)
                     {
@@ -258,8 +258,8 @@ namespace Welririx.Resources
 
                 if ((result.IsSuccess) && !string.IsNullOrEmpty(contactToCheck.EMailAddress.Trim()) && (similarIdentityCollection.Count < 1))
                 {
-                    contactIdentities = similarIdentityCollection.LoadContactIdentitiesDBOperativeCollection();
-                    result = similarIdentityCollection.LoadSimilarContactIdentitiesEmail(contactToCheck, contactIdentities);
+                    searchCriteria = similarIdentityCollection.LoadContactIdentitiesDBOperativeCollection();
+                    result = similarIdentityCollection.LoadSimilarContactIdentitiesEmail(contactToCheck, searchCriteria);
 
                     if (result.IsSuccess && similarIdentityCollection.Count > 0)
                     {
@@ -269,8 +269,8 @@ namespace Welririx.Resources
 
                 if ((result.IsSuccess) && !string.IsNullOrEmpty(contactToCheck.DayPhone.Trim()) && (similarIdentityCollection.Count < 1))
                 {
-                    contactIdentities = similarIdentityCollection.LoadContactIdentitiesDBOperativeCollection();
-                    result = similarIdentityCollection.LoadSimilarContactIdentitiesDayPhone(contactToCheck, contactIdentities);
+                    searchCriteria = similarIdentityCollection.LoadContactIdentitiesDBOperativeCollection();
+                    result = similarIdentityCollection.LoadSimilarContactIdentitiesDayPhone(contactToCheck, searchCriteria);
 
                     if (result.IsSuccess && similarIdentityCollection.Count > 0)
                     {
@@ -735,15 +735,15 @@ namespace Welririx.Resources
 
             var levelsAboveThisOne = includeIdentityAliases ? new[] { "", ".PrimaryDuplicate", ".Duplicates", ".PrimaryDuplicate.Duplicates" } : new[] { "" };
             var commonPathsList = new List<string>();
-            foreach (string t in levelsAboveThisOne)
+            foreach (string level in levelsAboveThisOne)
             {
-                commonPathsList.Add(t);
+                commonPathsList.Add(level);
               
                 if (includeLinkedContractors)
                 {
                     foreach (string linkedLevel in levelsAboveThisOne)
                     {
-                        commonPathsList.Add(t + ".LicenseProvidedFor.LicenseProvidedFor" + linkedLevel);
+                        commonPathsList.Add(level + ".LicenseProvidedFor.LicenseProvidedFor" + linkedLevel);
                     }
                 }
             }

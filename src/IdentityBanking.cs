@@ -55,27 +55,27 @@ namespace Welririx.Resources
                 {
                     Result Rtn = Result.Success;
 
-                    string strTableAlias = "Billing";
+                    string strProductFamily = "Billing";
 
                     DBOperativeCollection oCriteria = new DBOperativeCollection();
 
-                    DBOperativeCollection oCriteria2 = new DBOperativeCollection();
+                    DBOperativeCollection oExpireDateCriteria = new DBOperativeCollection();
 
                     AccountDdCol.SetOrderBy("AccountDirectDebit.AddedDateTime", OrderByDirection.Descending);
 
-                    oCriteria2.Add(new IDOperativeByCommonID(strTableAlias, "AccountDirectDebit.ExpireDate", ComparisonOperator.GreaterThanEquals, ServerApplication.GetDateToday()));
+                    oExpireDateCriteria.Add(new IDOperativeByCommonID(strProductFamily, "AccountDirectDebit.ExpireDate", ComparisonOperator.GreaterThanEquals, ServerApplication.GetDateToday()));
 
-                    oCriteria2.Add(new IDOperativeByCommonID(strTableAlias, "AccountDirectDebit.ExpireDate", ComparisonOperator.Is, "null"));
+                    oExpireDateCriteria.Add(new IDOperativeByCommonID(strProductFamily, "AccountDirectDebit.ExpireDate", ComparisonOperator.Is, "null"));
 
-                    oCriteria.Add(new IDOpNestCollection(oCriteria2, Concatinator.Or, Concatinator.And));
+                    oCriteria.Add(new IDOpNestCollection(oExpireDateCriteria, Concatinator.Or, Concatinator.And));
 
-                    oCriteria.Add(new IDOperativeByCommonID(strTableAlias, "AccountDirectDebit.IdentityBankingInformation", ComparisonOperator.Equal, this.IdentityBankingKey));
+                    oCriteria.Add(new IDOperativeByCommonID(strProductFamily, "AccountDirectDebit.IdentityBankingInformation", ComparisonOperator.Equal, this.IdentityBankingKey));
 
-                    oCriteria.Add(new IDOperativeByCommonID(strTableAlias, "AccountDirectDebit.EffectiveDate", ComparisonOperator.LessThanEquals, ServerApplication.GetDateToday()));
+                    oCriteria.Add(new IDOperativeByCommonID(strProductFamily, "AccountDirectDebit.EffectiveDate", ComparisonOperator.LessThanEquals, ServerApplication.GetDateToday()));
 
                     DBOperativeCollection oSortOn = new DBOperativeCollection();
 
-                    oSortOn.Add(new IDOperativeByCommonID(strTableAlias, "", OrderByDirection.Descending));
+                    oSortOn.Add(new IDOperativeByCommonID(strProductFamily, "", OrderByDirection.Descending));
 
                     Rtn += AccountDdCol.Load(oCriteria);
 
@@ -232,27 +232,27 @@ namespace Welririx.Resources
         {
             Result Rtn = Result.Success;
 
-            IIdentityBanking IdentityBankingCol =
+            IIdentityBanking StoredIdentityBanking =
                 (IIdentityBanking)ServerApplication.NewComponent("Welririx.Resources.IdentityBanking", null, this.UserInfo);
 
-            if (IdentityBankingCol != null)
+            if (StoredIdentityBanking != null)
             {
                 DBOperativeCollection oCriteria = new DBOperativeCollection();
 
                 oCriteria.Add(new IDOperativeByCommonID("Resources", "IdentityBanking.IdentityBankingKey", ComparisonOperator.Equal, this.IdentityBankingKey));
 
-                Rtn += IdentityBankingCol.Load(oCriteria);
+                Rtn += StoredIdentityBanking.Load(oCriteria);
 
                 if (Rtn.IsSuccess)
                 {
                     // Need to determine whether or not to update the Direct Debit Transmit Date
                     //  check to see if the this.BankAccountType is None, if so...leave the dates
                     //  alone.  If we are still working with the same account, don't change the dates.
-                    if (IdentityBankingCol.BankAccountType == DirectDebitAcctType.None ||
-                        IdentityBankingCol.BankRoutingNumber.Trim().Length < 1 ||
-                        IdentityBankingCol.BankAccountNumber != this.BankAccountNumber ||
-                        IdentityBankingCol.BankAccountType != this.BankAccountType ||
-                        !IdentityBankingCol.BankRoutingNumber.Trim().Equals(this.BankRoutingNumber.Trim()))
+                    if (StoredIdentityBanking.BankAccountType == DirectDebitAcctType.None ||
+                        StoredIdentityBanking.BankRoutingNumber.Trim().Length < 1 ||
+                        StoredIdentityBanking.BankAccountNumber != this.BankAccountNumber ||
+                        StoredIdentityBanking.BankAccountType != this.BankAccountType ||
+                        !StoredIdentityBanking.BankRoutingNumber.Trim().Equals(this.BankRoutingNumber.Trim()))
                     {
                         // Get the daysfromDDPosted to determine the direct debit transmit date
                         int DaysIn = NullDefault.IntDefault;

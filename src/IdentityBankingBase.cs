@@ -155,11 +155,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				string tmpStr = _identityBankingBaseData.BANKACCOUNTTYPE;
-				if(tmpStr.Length == 0)
+				string storedCode = _identityBankingBaseData.BANKACCOUNTTYPE;
+				if(storedCode.Length == 0)
 					return DirectDebitAcctType.Null;
 
-				return (DirectDebitAcctType) tmpStr[0];
+				return (DirectDebitAcctType) storedCode[0];
 			}
 			set
 			{
@@ -711,11 +711,11 @@ namespace Welririx.Resources
 					LoadByKey();
 				}
 
-				string tmpStr = _identityBankingBaseData.DIRECTDEBITSTATUS;
-				if(tmpStr.Length == 0)
+				string storedCode = _identityBankingBaseData.DIRECTDEBITSTATUS;
+				if(storedCode.Length == 0)
 					return DirectDebitStatus.Null;
 
-				return (DirectDebitStatus) tmpStr[0];
+				return (DirectDebitStatus) storedCode[0];
 			}
 			set
 			{

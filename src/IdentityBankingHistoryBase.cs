@@ -212,11 +212,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.BANK != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANK");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -228,7 +228,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANK");
 					_identityBankingHistoryBaseData.BANK = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANK", _identityBankingHistoryBaseData.BANK);
 				}
@@ -251,11 +251,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.BANKACCOUNTNUMBER != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANKACCOUNTNUMBER");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -267,7 +267,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANKACCOUNTNUMBER");
 					_identityBankingHistoryBaseData.BANKACCOUNTNUMBER = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANKACCOUNTNUMBER", _identityBankingHistoryBaseData.BANKACCOUNTNUMBER);
 				}
@@ -282,16 +282,16 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				string text = _identityBankingHistoryBaseData.BANKACCOUNTTYPE;
-				if (text.Length == 0)
+				string storedCode = _identityBankingHistoryBaseData.BANKACCOUNTTYPE;
+				if (storedCode.Length == 0)
 				{
 					return DirectDebitAcctType.Unknown;
 				}
-				return (DirectDebitAcctType)text[0];
+				return (DirectDebitAcctType)storedCode[0];
 			}
 			set
 			{
-				bool flag = false;
+				bool fireEvents = false;
 				if (base.CanAutoLoad("BANKACCOUNTTYPE"))
 				{
 					base.LoadByKey();
@@ -299,7 +299,7 @@ namespace Welririx.Resources
 				if (_identityBankingHistoryBaseData.BANKACCOUNTTYPE != ((char)value).ToString())
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANKACCOUNTTYPE");
-					flag = true;
+					fireEvents = true;
 				}
 				if (value == DirectDebitAcctType.Unknown)
 				{
@@ -311,7 +311,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANKACCOUNTTYPE");
 					_identityBankingHistoryBaseData.BANKACCOUNTTYPE = ((char)value).ToString();
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANKACCOUNTTYPE", _identityBankingHistoryBaseData.BANKACCOUNTTYPE);
 				}
@@ -334,11 +334,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.BANKADDRESS != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANKADDRESS");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -350,7 +350,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANKADDRESS");
 					_identityBankingHistoryBaseData.BANKADDRESS = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANKADDRESS", _identityBankingHistoryBaseData.BANKADDRESS);
 				}
@@ -373,11 +373,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.BANKBRANCH != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANKBRANCH");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -389,7 +389,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANKBRANCH");
 					_identityBankingHistoryBaseData.BANKBRANCH = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANKBRANCH", _identityBankingHistoryBaseData.BANKBRANCH);
 				}
@@ -412,11 +412,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.BANKCITY != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANKCITY");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -428,7 +428,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANKCITY");
 					_identityBankingHistoryBaseData.BANKCITY = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANKCITY", _identityBankingHistoryBaseData.BANKCITY);
 				}
@@ -451,11 +451,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.BANKPHONE != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANKPHONE");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -467,7 +467,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANKPHONE");
 					_identityBankingHistoryBaseData.BANKPHONE = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANKPHONE", _identityBankingHistoryBaseData.BANKPHONE);
 				}
@@ -490,11 +490,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.BANKROUTINGNUMBER != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANKROUTINGNUMBER");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -506,7 +506,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANKROUTINGNUMBER");
 					_identityBankingHistoryBaseData.BANKROUTINGNUMBER = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANKROUTINGNUMBER", _identityBankingHistoryBaseData.BANKROUTINGNUMBER);
 				}
@@ -529,11 +529,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.BANKSTATE != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANKSTATE");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -545,7 +545,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANKSTATE");
 					_identityBankingHistoryBaseData.BANKSTATE = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANKSTATE", _identityBankingHistoryBaseData.BANKSTATE);
 				}
@@ -568,11 +568,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.BANKZIP != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("BANKZIP");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -584,7 +584,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("BANKZIP");
 					_identityBankingHistoryBaseData.BANKZIP = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("BANKZIP", _identityBankingHistoryBaseData.BANKZIP);
 				}
@@ -607,11 +607,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.CARDEXPIREDATE != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("CARDEXPIREDATE");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -623,7 +623,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("CARDEXPIREDATE");
 					_identityBankingHistoryBaseData.CARDEXPIREDATE = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("CARDEXPIREDATE", _identityBankingHistoryBaseData.CARDEXPIREDATE);
 				}
@@ -646,11 +646,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.CARDNUMBER != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("CARDNUMBER");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -662,7 +662,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("CARDNUMBER");
 					_identityBankingHistoryBaseData.CARDNUMBER = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("CARDNUMBER", _identityBankingHistoryBaseData.CARDNUMBER);
 				}
@@ -685,11 +685,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.CARDSECURITYNUMBER != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("CARDSECURITYNUMBER");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -701,7 +701,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("CARDSECURITYNUMBER");
 					_identityBankingHistoryBaseData.CARDSECURITYNUMBER = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("CARDSECURITYNUMBER", _identityBankingHistoryBaseData.CARDSECURITYNUMBER);
 				}
@@ -724,11 +724,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.CARDTYPE != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("CARDTYPE");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -740,7 +740,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("CARDTYPE");
 					_identityBankingHistoryBaseData.CARDTYPE = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("CARDTYPE", _identityBankingHistoryBaseData.CARDTYPE);
 				}
@@ -755,16 +755,16 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				string text = _identityBankingHistoryBaseData.DIRECTDEBITSTATUS;
-				if (text.Length == 0)
+				string storedCode = _identityBankingHistoryBaseData.DIRECTDEBITSTATUS;
+				if (storedCode.Length == 0)
 				{
 					return DirectDebitStatus.NotSpecified;
 				}
-				return (DirectDebitStatus)text[0];
+				return (DirectDebitStatus)storedCode[0];
 			}
 			set
 			{
-				bool flag = false;
+				bool fireEvents = false;
 				if (base.CanAutoLoad("DIRECTDEBITSTATUS"))
 				{
 					base.LoadByKey();
@@ -772,7 +772,7 @@ namespace Welririx.Resources
 				if (_identityBankingHistoryBaseData.DIRECTDEBITSTATUS != ((char)value).ToString())
 				{
 					_identityBankingHistoryBaseData.SetDirty("DIRECTDEBITSTATUS");
-					flag = true;
+					fireEvents = true;
 				}
 				if (value == DirectDebitStatus.NotSpecified)
 				{
@@ -784,7 +784,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("DIRECTDEBITSTATUS");
 					_identityBankingHistoryBaseData.DIRECTDEBITSTATUS = ((char)value).ToString();
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("DIRECTDEBITSTATUS", _identityBankingHistoryBaseData.DIRECTDEBITSTATUS);
 				}
@@ -807,11 +807,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.DIRECTDEBITTRANSMITDATE != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("DIRECTDEBITTRANSMITDATE");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -823,7 +823,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("DIRECTDEBITTRANSMITDATE");
 					_identityBankingHistoryBaseData.DIRECTDEBITTRANSMITDATE = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("DIRECTDEBITTRANSMITDATE", _identityBankingHistoryBaseData.DIRECTDEBITTRANSMITDATE);
 				}
@@ -846,11 +846,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.EFFDATE != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("EFFDATE");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -862,7 +862,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("EFFDATE");
 					_identityBankingHistoryBaseData.EFFDATE = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("EFFDATE", _identityBankingHistoryBaseData.EFFDATE);
 				}
@@ -885,11 +885,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.EXPDATE != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("EXPDATE");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -901,7 +901,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("EXPDATE");
 					_identityBankingHistoryBaseData.EXPDATE = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("EXPDATE", _identityBankingHistoryBaseData.EXPDATE);
 				}
@@ -924,11 +924,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.IDENTITYKEY != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("IDENTITYKEY");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -940,7 +940,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("IDENTITYKEY");
 					_identityBankingHistoryBaseData.IDENTITYKEY = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("IDENTITYKEY", _identityBankingHistoryBaseData.IDENTITYKEY);
 				}
@@ -955,15 +955,15 @@ namespace Welririx.Resources
 			}
 			set
 			{
-				bool flag = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.IDENTBANKHISTORYKEY != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("IDENTBANKHISTORYKEY");
-					flag2 = true;
+					fireEvents = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					flag = true;
+					notifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -975,11 +975,11 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("IDENTBANKHISTORYKEY");
 					_identityBankingHistoryBaseData.IDENTBANKHISTORYKEY = value;
 				}
-				if (flag)
+				if (notifyParent)
 				{
 					base.NotifyParent();
 				}
-				if (flag2)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("IDENTBANKHISTORYKEY", _identityBankingHistoryBaseData.IDENTBANKHISTORYKEY);
 				}
@@ -1002,11 +1002,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.NAMEONACCOUNT != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("NAMEONACCOUNT");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -1018,7 +1018,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("NAMEONACCOUNT");
 					_identityBankingHistoryBaseData.NAMEONACCOUNT = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("NAMEONACCOUNT", _identityBankingHistoryBaseData.NAMEONACCOUNT);
 				}
@@ -1041,11 +1041,11 @@ namespace Welririx.Resources
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool fireEvents = false;
 				if (_identityBankingHistoryBaseData.PRENOTEDDRUNKEY != value)
 				{
 					_identityBankingHistoryBaseData.SetDirty("PRENOTEDDRUNKEY");
-					flag = true;
+					fireEvents = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -1057,7 +1057,7 @@ namespace Welririx.Resources
 					_identityBankingHistoryBaseData.SetNotNull("PRENOTEDDRUNKEY");
 					_identityBankingHistoryBaseData.PRENOTEDDRUNKEY = value;
 				}
-				if (flag)
+				if (fireEvents)
 				{
 					base.InternalOnPropertyChanged("PRENOTEDDRUNKEY", _identityBankingHistoryBaseData.PRENOTEDDRUNKEY);
 				}
@@ -1677,10 +1677,10 @@ namespace Welririx.Resources
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string text = name.ToUpper();
-			if (text != null)
+			string columnName = name.ToUpper();
+			if (columnName != null)
 			{
-				switch (text)
+				switch (columnName)
 				{
 				case "ADDBY":
 					if (base.CanAutoLoad(name))

@@ -76,7 +76,7 @@ namespace Welririx.Resources
       }
       set
       {
-        bool parentnotified = false;
+        bool notifyParent = false;
         bool raiseEvents = false;
 
         if (_identityBankingHistoryBaseData.IDENTBANKHISTORYKEY != value)
@@ -85,7 +85,7 @@ namespace Welririx.Resources
           raiseEvents = true;
           IsValid = false;
           IsLoaded = false;
-          parentnotified = true;
+          notifyParent = true;
         }
         if (Welririx.Core.Business.Component.IsEmptyValue(value)) 
         {
@@ -98,7 +98,7 @@ namespace Welririx.Resources
           _identityBankingHistoryBaseData.IDENTBANKHISTORYKEY = value;
         }
 
-       if (parentnotified)
+       if (notifyParent)
         {
           NotifyParent();
         }

@@ -278,29 +278,29 @@ namespace Welririx.Resources
         protected override Result CheckAllRequired()
 		{
 			Result RetVal = Result.Success;
-			Result VirRetVal = Result.Success;
+			Result ChildRetVal = Result.Success;
 
 			RetVal = base.CheckAllRequired();
             if (DuplicateContact != null)
             {
-			    VirRetVal = DuplicateContact.CheckRequiredIDs();
+			    ChildRetVal = DuplicateContact.CheckRequiredIDs();
             }
 			
-			if ( DuplicateContact.IsNullRec || IsNull("DUPLICATECONTACT") || VirRetVal.IsSuccess == false )
+			if ( DuplicateContact.IsNullRec || IsNull("DUPLICATECONTACT") || ChildRetVal.IsSuccess == false )
 			{
-				RetVal = RetVal.Add(VirRetVal);
+				RetVal = RetVal.Add(ChildRetVal);
 				RetVal = RetVal.Add(new Result(4417000L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", "DuplicateContact", "IdentityDuplicate")));
 				}
 			
 			IsAlias = IsAlias;
             if (PrimaryContact != null)
             {
-			    VirRetVal = PrimaryContact.CheckRequiredIDs();
+			    ChildRetVal = PrimaryContact.CheckRequiredIDs();
             }
 			
-			if ( PrimaryContact.IsNullRec || IsNull("PRIMARYCONTACT") || VirRetVal.IsSuccess == false )
+			if ( PrimaryContact.IsNullRec || IsNull("PRIMARYCONTACT") || ChildRetVal.IsSuccess == false )
 			{
-				RetVal = RetVal.Add(VirRetVal);
+				RetVal = RetVal.Add(ChildRetVal);
 				RetVal = RetVal.Add(new Result(4417002L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", "PrimaryContact", "IdentityDuplicate")));
 				}
 			
@@ -309,16 +309,16 @@ namespace Welririx.Resources
         protected override Result CheckChildrenInDatabase()
         {
             Result RetVal = Result.Success;
-            Result VirRetVal = Result.Success;
+            Result ChildRetVal = Result.Success;
             
             RetVal = base.CheckChildrenInDatabase();
             if (DuplicateContact != null)
             {
-                VirRetVal = DuplicateContact.CheckInDatabase();
-                if (!VirRetVal.IsSuccess)
+                ChildRetVal = DuplicateContact.CheckInDatabase();
+                if (!ChildRetVal.IsSuccess)
                 {
                     RetVal = RetVal.Add(new Result(4417001L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "DuplicateContact")));
-                    RetVal = RetVal.Add(VirRetVal);
+                    RetVal = RetVal.Add(ChildRetVal);
                 }
                 else if (IsDirty("DUPLICATECONTACT") && DuplicateContact.IsEffective == false && DuplicateContact.IsLoaded) 
                 {   
@@ -331,11 +331,11 @@ namespace Welririx.Resources
             }
             if (PrimaryContact != null)
             {
-                VirRetVal = PrimaryContact.CheckInDatabase();
-                if (!VirRetVal.IsSuccess)
+                ChildRetVal = PrimaryContact.CheckInDatabase();
+                if (!ChildRetVal.IsSuccess)
                 {
                     RetVal = RetVal.Add(new Result(4417003L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "PrimaryContact")));
-                    RetVal = RetVal.Add(VirRetVal);
+                    RetVal = RetVal.Add(ChildRetVal);
                 }
                 else if (IsDirty("PRIMARYCONTACT") && PrimaryContact.IsEffective == false && PrimaryContact.IsLoaded) 
                 {   

@@ -65,15 +65,15 @@ namespace Welririx.Resources
 				return _professionTypeBaseData.CODE;
 			}
 			set{
-				bool flag = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool valueChanged = false;
 				if(_professionTypeBaseData.CODE != value )
 				{
 					_professionTypeBaseData.SetDirty("CODE");
-					flag2 = true;
+					valueChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					flag = true;
+					notifyParent = true;
 				}
 				if(Component.IsEmptyValue(value))
 				{
@@ -85,11 +85,11 @@ namespace Welririx.Resources
 					_professionTypeBaseData.SetNotNull("CODE");
 					_professionTypeBaseData.CODE = value;
 				}
-				if(flag ){ 
+				if(notifyParent ){ 
 					NotifyParent();
 				}
 		
-				if(flag2)
+				if(valueChanged)
 				{
 					InternalOnPropertyChanged("CODE",_professionTypeBaseData.CODE);			
 				}

@@ -47,7 +47,7 @@ namespace Welririx.Resources
             }
             set
             {
-                bool _IsSameAsBefore = false;
+                bool _NotifyParent = false;
                 bool _ValueChanged = false;
                 if ((this._securityQuestionBaseData.CODE != value))
                 {
@@ -55,7 +55,7 @@ namespace Welririx.Resources
                     _ValueChanged = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    _IsSameAsBefore = true;
+                    _NotifyParent = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -67,7 +67,7 @@ namespace Welririx.Resources
                     this._securityQuestionBaseData.SetNotNull("CODE");
                     this._securityQuestionBaseData.CODE = value;
                 }
-                if (_IsSameAsBefore)
+                if (_NotifyParent)
                 {
                     this.NotifyParent();
                 }
@@ -97,17 +97,17 @@ namespace Welririx.Resources
         
         public override object GetDataValue(string name)
         {
-            object return_v_Value = null;
+            object result = null;
             string local_v_Switch = name.ToUpper();
             if ((local_v_Switch == "CODE"))
             {
-                return_v_Value = this._securityQuestionBaseData.CODE;
+                result = this._securityQuestionBaseData.CODE;
             }
             else
             {
-                return_v_Value = base.GetDataValue(name);
+                result = base.GetDataValue(name);
             }
-            return return_v_Value;
+            return result;
         }
 
  		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -123,7 +123,7 @@ namespace Welririx.Resources
         
         public override Result SetDataValue(string name, object value)
         {
-            Result return_v_Value = Result.Success;
+            Result result = Result.Success;
             string local_v_Switch = name.ToUpper();
             if ((local_v_Switch == "CODE"))
             {
@@ -149,14 +149,14 @@ namespace Welririx.Resources
                 }
                 else
                 {
-                    return_v_Value = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    result = new Result(ResultCode.InvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                 }
             }
             else
             {
-                return_v_Value = base.SetDataValue(name, value);
+                result = base.SetDataValue(name, value);
             }
-            return return_v_Value;
+            return result;
         }
         
         public override void SetDefaultValues()
