@@ -371,7 +371,7 @@ namespace Welririx.Resources
       _contactBaseData.CONAME = NullDefault.StringDefault;
       _contactBaseData.CONTACTTYPE = NullDefault.StringDefault;
       _contactBaseData.CONTENTASATTACHMENT = "N";
-      _contactBaseData.CORRDELIVERY = (int)0;
+      _contactBaseData.CORRDELIVERY = 0;
       _contactBaseData.COUNTRY = NullDefault.StringDefault;
       _contactBaseData.DAYPHN = NullDefault.StringDefault;
       _contactBaseData.DPC = NullDefault.StringDefault;

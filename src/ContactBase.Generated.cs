@@ -21,7 +21,7 @@ namespace Welririx.Resources
 		public virtual System.String SeasonalState { 
 			get { 
 				if(CanAutoLoad("SEASSTATE")){LoadByKey();}
-				return (System.String)_contactBaseData.SEASSTATE;			}
+				return _contactBaseData.SEASSTATE;			}
 			set {
 				if(CanAutoLoad("SEASSTATE")){LoadByKey();}				bool hasChanged = false;
 				if (_contactBaseData.SEASSTATE != value)
@@ -32,12 +32,12 @@ namespace Welririx.Resources
 				if(IsEmptyValue(value))
 				{
 					_contactBaseData.SetNull("SEASSTATE");
-					_contactBaseData.SEASSTATE = (System.String)NullDefault.StringDefault;
+					_contactBaseData.SEASSTATE = NullDefault.StringDefault;
 				}
 				else
 				{
 					_contactBaseData.SetNotNull("SEASSTATE");
-					_contactBaseData.SEASSTATE = (System.String)value;
+					_contactBaseData.SEASSTATE = value;
 				}
 				if(hasChanged)
 					InternalOnPropertyChanged("SEASSTATE", _contactBaseData.SEASSTATE);
@@ -47,7 +47,7 @@ namespace Welririx.Resources
 		public virtual System.String State { 
 			get { 
 				if(CanAutoLoad("STATE")){LoadByKey();}
-				return (System.String)_contactBaseData.STATE;			}
+				return _contactBaseData.STATE;			}
 			set {
 				if(CanAutoLoad("STATE")){LoadByKey();}				bool hasChanged = false;
 				if (_contactBaseData.STATE != value)
@@ -58,12 +58,12 @@ namespace Welririx.Resources
 				if(IsEmptyValue(value))
 				{
 					_contactBaseData.SetNull("STATE");
-					_contactBaseData.STATE = (System.String)NullDefault.StringDefault;
+					_contactBaseData.STATE = NullDefault.StringDefault;
 				}
 				else
 				{
 					_contactBaseData.SetNotNull("STATE");
-					_contactBaseData.STATE = (System.String)value;
+					_contactBaseData.STATE = value;
 				}
 				if(hasChanged)
 					InternalOnPropertyChanged("STATE", _contactBaseData.STATE);

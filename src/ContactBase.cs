@@ -228,7 +228,7 @@ namespace Welririx.Resources
 				//null values not supported in parent fields
 				if (_contactBaseData.IDKEY == NullDefault.IntDefault)
 				{
-					_contactBaseData.IDKEY = (int)(1);
+					_contactBaseData.IDKEY = 1;
 					_contactBaseData.SetNotNull("IDKEY");
 				}
 	
@@ -269,7 +269,7 @@ namespace Welririx.Resources
 				{
 					RemoveChild("Welririx.Resources.ContactIdentity", "Identity");
 					//parent field db constraint
-					_contactBaseData.IDKEY = (int)(1);
+					_contactBaseData.IDKEY = 1;
 				}
 				else
 				{

@@ -796,17 +796,17 @@ namespace Welririx.Resources
                             {
                                 collectionToLoad.Remove(license);
                             }
-                            else if (((IContactIdentity)license.Licensee).IdentityKey != IdentityKey)
+                            else if (license.Licensee.IdentityKey != IdentityKey)
                             {
                                 //if we have a duplicate of self, we need to consider the implication of removing the license of that dupe.
 
                                 var foundSelf = false;
                                 foreach (ILicensedRelationship relationship in this.Licensees)
                                 {
-                                    if (((IContactIdentity)relationship.Licensee).IdentityKey == ((IContactIdentity)license.Licensee).IdentityKey)
+                                    if (relationship.Licensee.IdentityKey == license.Licensee.IdentityKey)
                                     {
                                         foundSelf = true;
-                                        if (!((IComponent)relationship).IsEffective)
+                                        if (!relationship.IsEffective)
                                         {
                                             //just ignore any duplicate dupes that aren't effective -- note we didn't remove the real owner.
                                             collectionToLoad.Remove(component);

@@ -26,7 +26,7 @@ namespace Welririx.Resources
 			public System.DateTime MODDTTM;
 			public int POINTS;
 			#endregion
-			public CreditHistoryBaseData() : base((int)12) {}
+			public CreditHistoryBaseData() : base(12) {}
 			
 			public override int GetColumnIndex(string name)
 			{

@@ -281,7 +281,7 @@ namespace Welririx.Resources
 						oTable.ProductFamily = "Resources";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.Resources.CreditRatingPoints";
-						oTable.TableType = (Welririx.Core.Data.TableType)((int)Welririx.Core.Data.TableType.User | (int)Welririx.Core.Data.TableType.Codes);
+						oTable.TableType = Welririx.Core.Data.TableType.User | Welririx.Core.Data.TableType.Codes;
 
 						#region Schema column collection initialization 
 						oColumn = new Welririx.Core.Data.SchemaColumn();

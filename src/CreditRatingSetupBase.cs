@@ -167,7 +167,7 @@ namespace Welririx.Resources
 					else
 					{
 						SetChild( "Welririx.Resources.CreditRatingPoints", "LatePaymentPointsCode", value );
-						_creditRatingSetupBaseData.LATEPAYMENTPOINTSCODE = System.Convert.ToString(value.Code);
+						_creditRatingSetupBaseData.LATEPAYMENTPOINTSCODE = value.Code;
 					}
 
 					_creditRatingSetupBaseData.SetNotNull("LATEPAYMENTPOINTSCODE");
@@ -777,7 +777,7 @@ namespace Welririx.Resources
 				this._creditRatingSetupBaseData.ADDDTTM = NullDefault.DateTimeDefault;
 				this._creditRatingSetupBaseData.CREDITRATINGSETUPKEY = NullDefault.IntDefault;
 				this._creditRatingSetupBaseData.LATEPAYMENTPOINTSCODE = NullDefault.StringDefault;
-				this._creditRatingSetupBaseData.LOOKBACKPERIODDAYS = System.Convert.ToInt32("0");
+				this._creditRatingSetupBaseData.LOOKBACKPERIODDAYS = 0;
 				this._creditRatingSetupBaseData.MODBY = NullDefault.StringDefault;
 				this._creditRatingSetupBaseData.MODDTTM = NullDefault.DateTimeDefault;
 				base.SetDefaultValues();

@@ -926,12 +926,12 @@ namespace Welririx.Resources
 				}
 				bool fireEvents = false;
 				if ((value == null && _identityBankingBaseData.IDENTITYKEY != NullDefault.IntDefault)
-				    || (value != null && _identityBankingBaseData.IDENTITYKEY != ((IContactIdentity)value).IdentityKey))
+				    || (value != null && _identityBankingBaseData.IDENTITYKEY != value.IdentityKey))
 				{
 					_identityBankingBaseData.SetDirty("IDENTITYKEY");
 					fireEvents = true;
 				}
-				if (value == null || ((IContactIdentity)value).IdentityKey == 0)
+				if (value == null || value.IdentityKey == 0)
 				{
 					RemoveChild("Welririx.Resources.ContactIdentity", "Identity");
 					_identityBankingBaseData.IDENTITYKEY = 1;
@@ -939,7 +939,7 @@ namespace Welririx.Resources
 				else
 				{
 					SetChild("Welririx.Resources.ContactIdentity", "Identity", value);
-					_identityBankingBaseData.IDENTITYKEY = ((IContactIdentity)value).IdentityKey;
+					_identityBankingBaseData.IDENTITYKEY = value.IdentityKey;
 				}
 
 				_identityBankingBaseData.SetNotNull("IDENTITYKEY");

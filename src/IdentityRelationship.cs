@@ -65,7 +65,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					iResult = iResult.Add(this.RollBackTransaction(AddSavePoint));
-					iResult = iResult.Add(new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Error, (Exception) ex));
+					iResult = iResult.Add(new Result((int)ResultMessage.ERROR_ADD_EXCEPTION, ResultSeverity.Error, ex));
 				}
 			}
 
@@ -98,7 +98,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					iResult = iResult.Add(this.RollBackTransaction(UpdateSavePoint));
-					iResult = iResult.Add(new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, (Exception) ex));
+					iResult = iResult.Add(new Result((int)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, ex));
 				}
 			}
 
@@ -131,7 +131,7 @@ namespace Welririx.Resources
 				catch (Exception ex)
 				{
 					iResult = iResult.Add(this.RollBackTransaction(DeleteSavePoint));
-					iResult = iResult.Add(new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, (Exception) ex));
+					iResult = iResult.Add(new Result((int)ResultMessage.ERROR_DELETE_EXCEPTION, ResultSeverity.Error, ex));
 				}
 			}
 
