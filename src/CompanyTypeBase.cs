@@ -171,8 +171,7 @@ namespace Welririx.Resources
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-			return result;
+			return Result.Success;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -667,16 +666,12 @@ namespace Welririx.Resources
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result result = Result.Success;
-			result = base.CheckChildrenInDatabase();
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-			result = base.CheckAllRequired();
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		[ClientVisibility(ClientVisibility.VisibilityLevel.Server)]

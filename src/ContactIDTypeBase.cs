@@ -78,20 +78,12 @@ namespace Welririx.Resources
 		#region Component Method Overrides
 		protected override Result CheckAllRequired()
 		{
-			Result result = Result.Success;
-			Result reserveResult = Result.Success;
-
-			result = base.CheckAllRequired();
-			return result;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result result = Result.Success;
-			Result reserveResult = Result.Success;
-
-			result = base.CheckChildrenInDatabase();
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 
 		public override object GetDataValue(string name)
@@ -140,8 +132,7 @@ namespace Welririx.Resources
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-			return result;
+			return Result.Success;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -275,8 +266,7 @@ namespace Welririx.Resources
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sReturn = null;
-			return sReturn;
+			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -103,8 +103,7 @@ namespace Welririx.Resources
 		public override object GetDataValue(string name)
 		{
 			object _retVar = null;
-			string _name = name.ToUpper();
-			switch (_name)
+			switch (name.ToUpper())
 			{
 				//Fields
 				case "CODE":
@@ -139,8 +138,7 @@ namespace Welririx.Resources
 		public override Result SetDataValue(string name, object value)
 		{
 			Result _retVar = Result.Success;
-			string _name = name.ToUpper();
-			switch (_name)
+			switch (name.ToUpper())
 			{
 				//Fields
 				case "CODE":

@@ -934,8 +934,7 @@ namespace Welririx.Resources
                     employees = ServerApplication.NewComponent<IEmployeeCollection>();
                     DBOperativeCollection criteria = new DBOperativeCollection();
                     criteria.Add(new IDOperativeByCommonID("Resources", "Employee"+".Contact", ComparisonOperator.IN, contactKeys));
-                    Result r1 = employees.Load(criteria);
-                    if (r1.IsSuccess)
+                    if (employees.Load(criteria).IsSuccess)
                     {
                         if (employees.Count > 0)
                         { 

@@ -214,16 +214,12 @@ namespace Welririx.Resources
         /// <returns></returns>
         public Result LoadSimilarContactIdentitiesAddress(IContact contact, DBOperativeCollection dbo)
         {
-            Result result = Result.Success;
-
             dbo.Add(new IDOperativeByCommonID("Resources", "Contact.AddressLine1", SelectComparisonOperator(contact.AddressLine1.Trim()), contact.AddressLine1.Trim()));
             dbo.Add(new IDOperativeByCommonID("Resources", "Contact.City", SelectComparisonOperator(contact.City.Trim()), contact.City.Trim()));
             dbo.Add(new IDOperativeByCommonID("Resources", "Contact.State", SelectComparisonOperator(contact.State.Trim()), contact.State.Trim()));
             dbo.Add(new IDOperativeByCommonID("Resources", "Contact.PostalCode", SelectComparisonOperator(contact.PostalCode.Trim()), contact.PostalCode.Trim()));
 
-            result = Load(dbo);
-
-            return result;
+            return Load(dbo);
         }
 
         /// <summary>
@@ -234,13 +230,9 @@ namespace Welririx.Resources
         /// <returns></returns>
         public Result LoadSimilarContactIdentitiesDayPhone(IContact contact, DBOperativeCollection dbo)
         {
-            Result result = Result.Success;
-
             dbo.Add(new IDOperativeByCommonID("Resources", "Contact.DayPhone", SelectComparisonOperator(contact.DayPhone.Trim()), contact.DayPhone.Trim()));
 
-            result = Load(dbo);
-
-            return result;
+            return Load(dbo);
         }
 
         /// <summary>
@@ -251,13 +243,9 @@ namespace Welririx.Resources
         /// <returns></returns>
         public Result LoadSimilarContactIdentitiesEmail(IContact contact, DBOperativeCollection dbo)
         {
-            Result result = Result.Success;
-
             dbo.Add(new IDOperativeByCommonID("Resources", "Contact.EMailAddress", SelectComparisonOperator(contact.EMailAddress.Trim()), contact.EMailAddress.Trim()));
 
-            result = Load(dbo);
-
-            return result;
+            return Load(dbo);
         }
 
         /// <summary>
@@ -295,9 +283,7 @@ namespace Welririx.Resources
                 dbo.Add(new IDOpNestCollection(expireOperatives, Concatinator.Or, Concatinator.And));    
             }
             
-            Result result = Load(dbo);
-
-            return result;
+            return Load(dbo);
         }
 
         public Result LoadContactIdentities()

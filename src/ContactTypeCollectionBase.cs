@@ -126,8 +126,7 @@ namespace Welririx.Resources
 		public override Object GetDataValue(string name)
 		{
 			Object retObj = null;
-			string sUpPropName = name.ToUpper();
-			switch (sUpPropName)
+			switch (name.ToUpper())
 			{
 				case @"CODE":
 					retObj = _contactTypeBaseData.CODE;
@@ -142,8 +141,7 @@ namespace Welririx.Resources
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result res = ContactTypeBase.GetSchemaTable(out oTable);
-			return res;
+			return ContactTypeBase.GetSchemaTable(out oTable);
 		}
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{	
@@ -158,8 +156,7 @@ namespace Welririx.Resources
 		{
 			Result res = Result.Success;
 
-			string sUpPropName = name.ToUpper();
-			switch (sUpPropName)
+			switch (name.ToUpper())
 			{
 				case @"CODE":
 					if (value is String)

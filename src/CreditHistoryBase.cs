@@ -482,7 +482,6 @@ namespace Welririx.Resources
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
 			Welririx.Core.Result r = Welririx.Core.Result.Success;
-			Welririx.Core.Result result = Welririx.Core.Result.Success;
 
 			r = base.CheckAllRequired();		
 		    

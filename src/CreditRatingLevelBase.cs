@@ -192,19 +192,13 @@ namespace Welririx.Resources
 		#region Protected methods	
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-			
-			oResult = base.CheckAllRequired();			
-			return oResult;
+			return base.CheckAllRequired();
 
 		} //CheckAllRequired
 		
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResult = Result.Success;
-			
-			oResult = base.CheckChildrenInDatabase();
-			return oResult;
+			return base.CheckChildrenInDatabase();
 		} //CheckChildrenInDatabase
 
 		#endregion
@@ -285,8 +279,7 @@ namespace Welririx.Resources
 		/// <returns>Result</returns>
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result oResult = Result.Success;
-			return oResult;
+			return Result.Success;
 		} //GetFKRelationships
 		
 		

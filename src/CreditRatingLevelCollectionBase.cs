@@ -127,8 +127,7 @@ namespace Welririx.Resources
         public override object GetDataValue(string name)
         {
             object objRetVal = null;
-			string critem = name.ToUpper();
-            switch(critem)
+            switch (name.ToUpper())
             {
                 case "CREDITRATINGLEVELKEY":
                     objRetVal =_creditRatingLevelBaseData.CREDITRATINGLEVELKEY;
@@ -177,8 +176,7 @@ namespace Welririx.Resources
         public override Result SetDataValue(string name, object value)
         {
             Result localResult = Result.Success;
-			string critem = name.ToUpper();
-			switch(critem)
+			switch (name.ToUpper())
             {
 				case "CREDITRATINGLEVELKEY":
 					if (value is System.Int32)

@@ -163,11 +163,7 @@ namespace Welririx.Resources
 
 		protected override Result CheckAllRequired()
 		{
-			Result oResult = Result.Success;
-			Result oSuccess = Result.Success;
-
-			oResult = base.CheckAllRequired();
-			return oResult;
+			return base.CheckAllRequired();
 		}
 
     
@@ -179,11 +175,7 @@ namespace Welririx.Resources
 		/// <returns>Result false - indicates collection is invalid, ErrorMessage will be available from returned Result object</value>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result oResult = Result.Success;
-			Result oChildResult = Result.Success;
-
-			oResult = base.CheckChildrenInDatabase();
-			return oResult;
+			return base.CheckChildrenInDatabase();
 		}
 
 
@@ -250,8 +242,7 @@ namespace Welririx.Resources
 		/// <returns>Welririx.Core.Result object with status value indicating success or failure.</returns>
 		public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
 		{
-			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-			return oResult;
+			return Welririx.Core.Result.Success;
 		}
 
 

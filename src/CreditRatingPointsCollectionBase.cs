@@ -163,9 +163,7 @@ namespace Welririx.Resources
 		{
 			object val = null;
 
-			string tmpName = name.ToUpper();
-
-			switch (tmpName)
+			switch (name.ToUpper())
 			{
 				case "CODE" :
 				{
@@ -209,9 +207,7 @@ namespace Welririx.Resources
 		{
 			Result result = Result.Success;
 
-			string tmpName = name.ToUpper();
-
-			switch (tmpName)
+			switch (name.ToUpper())
 			{
 				case "CODE" :
 				{

@@ -258,12 +258,7 @@ namespace Welririx.Resources
 
 			protected override Result CheckAllRequired()
 			{
-				Result resResult = Result.Success;
-				Result resChild = Result.Success;
-	
-				resResult = base.CheckAllRequired();
-
-				return resResult;
+				return base.CheckAllRequired();
 
 			} // end of protected override Result CheckAllRequired()
 
@@ -532,9 +527,7 @@ namespace Welririx.Resources
 
 			new public static string GetTableNameOfChildCollection(string sFKCommonID)
 			{
-				string sTableName = null;
-
-				return sTableName;
+				return null;
 
 			}
 

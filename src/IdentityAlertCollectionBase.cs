@@ -163,7 +163,6 @@ namespace Welririx.Resources
 			}
 			set
 			{
-				bool bChanged = false;
 				bool bNotifyParent = false;
                 bool bChildkeyChanged = false;
 
@@ -177,7 +176,6 @@ namespace Welririx.Resources
 					this.IsLoaded = false;
 
 					bNotifyParent = true;
-					bChanged = true;
 				}
 
 				if(Component.IsEmptyValue(value))

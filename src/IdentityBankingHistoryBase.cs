@@ -1133,9 +1133,7 @@ namespace Welririx.Resources
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result result = Result.Success;
-			result = base.CheckChildrenInDatabase();
-			return result;
+			return base.CheckChildrenInDatabase();
 		}
 
 		public override object GetDataValue(string name)
@@ -1330,8 +1328,7 @@ namespace Welririx.Resources
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-			return result;
+			return Result.Success;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)

@@ -135,9 +135,7 @@ namespace Welririx.Resources
       
       object oDataValue = null;
 
-      string sPropertyName = name.ToUpper();
-
-      switch (sPropertyName)
+      switch (name.ToUpper())
       {
         case "IDENTBANKHISTORYKEY":
           oDataValue = _identityBankingHistoryBaseData.IDENTBANKHISTORYKEY;
@@ -171,9 +169,7 @@ namespace Welririx.Resources
       
       Result result = Result.Success;
 
-      string sPropertyName = name.ToUpper();
-
-      switch (sPropertyName)
+      switch (name.ToUpper())
       {
         case "IDENTBANKHISTORYKEY":
          if (value is System.Int32)

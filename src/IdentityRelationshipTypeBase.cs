@@ -128,18 +128,12 @@ namespace Welririx.Resources
 		
 		protected override Result CheckAllRequired()
 		{
-			Result res = Result.Success;
-		
-			res = base.CheckAllRequired();
-			return res;
+			return base.CheckAllRequired();
 		}
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result res = Result.Success;
-
-			res = base.CheckChildrenInDatabase();
-			return res;
+			return base.CheckChildrenInDatabase();
 		}
 
 		#region GetDataValue and SetDataValue
@@ -189,9 +183,7 @@ namespace Welririx.Resources
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result res = Result.Success;
-
-			return res;
+			return Result.Success;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -322,8 +314,7 @@ namespace Welririx.Resources
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sFKClassTableName = null;
-			return sFKClassTableName;
+			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

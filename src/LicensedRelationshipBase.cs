@@ -820,9 +820,7 @@ namespace Welririx.Resources
 		/// </summary>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sTable = null;
-
-			return sTable;
+			return null;
 		} // end GetTableNameOfChildCollection()
 
 		/// <summary>

@@ -764,9 +764,7 @@ namespace Welririx.Resources
 		/// <returns>A result collection with any messages.</returns>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{ 
-			string sTable = null; 
-        
-			return sTable; 
+			return null; 
 		}        //end GetTableNameOfChildCollection()       
 		
 		

@@ -275,9 +275,7 @@ namespace Welririx.Resources
 		/// </returns>
 		protected override Result CheckAllRequired()
 		{
-			Result myResult = Result.Success;
-			myResult = base.CheckAllRequired();
-			return myResult;
+			return base.CheckAllRequired();
 		}
 
 		/// <summary>
@@ -289,9 +287,7 @@ namespace Welririx.Resources
 		/// </returns>
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result myResult = Result.Success;
-			myResult = base.CheckChildrenInDatabase();
-			return myResult;
+			return base.CheckChildrenInDatabase();
 		}
 
 		/// <summary>
@@ -380,8 +376,7 @@ namespace Welririx.Resources
 		}
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result myResult = Result.Success;
-			return myResult;
+			return Result.Success;
 		}
 		private static object m_SchemaTableSync = new object();
 

@@ -136,8 +136,7 @@ namespace Welririx.Resources
 			object returnValue = null;
 		
 		    // Switch off the property name, case insensitive
-			string caseName = name.ToUpper();
-			switch(caseName)
+			switch (name.ToUpper())
 			{
 				case "CODE":
 					returnValue = _notificationMethodBaseData.CODE;
@@ -186,9 +185,7 @@ namespace Welririx.Resources
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string caseName = name.ToUpper();
-		    
-			switch(caseName)
+			switch (name.ToUpper())
 			{
 				case "CODE":
 				

@@ -93,10 +93,7 @@ namespace Welririx.Resources
         /// <returns>Result</returns>
         protected override Result CheckAllRequired()
         {
-            Result lastResult = Result.Success;
-
-            lastResult = base.CheckAllRequired();
-            return lastResult;
+            return base.CheckAllRequired();
         }
 
 
@@ -106,10 +103,7 @@ namespace Welririx.Resources
         /// <returns>Result</returns>
         protected override Result CheckChildrenInDatabase()
         {
-            Result lastResult = Result.Success;
-
-            lastResult = base.CheckChildrenInDatabase();
-            return lastResult;
+            return base.CheckChildrenInDatabase();
         }
 
 
@@ -168,8 +162,7 @@ namespace Welririx.Resources
         /// Initialize the FKRelationship object with PKTable and PKColumns.
         /// </summary>
         public static Result GetFKRelationships(ref RelationPool oFKRelationships) {
-            Result lastResult = Result.Success;
-            return lastResult;
+            return Result.Success;
         }
 
 
@@ -339,9 +332,7 @@ namespace Welririx.Resources
         /// </summary>  
         /// <returns>the name of the table or child table</returns>
         public static string GetTableNameOfChildCollection(string sFKCommonID) {
-            string tableName = null;
-
-            return tableName;
+            return null;
         }			
 
 

@@ -94,10 +94,7 @@ namespace Welririx.Resources
         /// <returns> RequiredFields if not all required, success otherwise. </returns>
         protected override Result CheckAllRequired()
         {
-            Result oResult = Result.Success;
-            Result result = Result.Success;
-            oResult = base.CheckAllRequired();
-            return oResult;
+            return base.CheckAllRequired();
         }
 
         /// <summary>
@@ -106,10 +103,7 @@ namespace Welririx.Resources
         /// <returns></returns>
         protected override Result CheckChildrenInDatabase()
         {
-            Result oResult = Result.Success;
-            Result result = Result.Success;
-            oResult = base.CheckChildrenInDatabase();
-            return oResult;
+            return base.CheckChildrenInDatabase();
         }
         #endregion
 
@@ -207,8 +201,7 @@ namespace Welririx.Resources
         /// </returns>
         public static Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
         {
-            Result oResult = Result.Success;
-            return oResult;
+            return Result.Success;
         }
 
         /// <summary>
@@ -355,9 +348,7 @@ namespace Welririx.Resources
         /// <returns>The Child Collection Table Name</returns>
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string sChildCollTable = null;
-
-            return sChildCollTable;
+            return null;
         }
 		#endregion
 

@@ -98,8 +98,7 @@ namespace Welririx.Resources
         public override object GetDataValue(string name)
         {
             object result = null;
-            string local_v_Switch = name.ToUpper();
-            if ((local_v_Switch == "CODE"))
+            if (name.ToUpper() == "CODE")
             {
                 result = this._securityQuestionBaseData.CODE;
             }
@@ -124,8 +123,7 @@ namespace Welririx.Resources
         public override Result SetDataValue(string name, object value)
         {
             Result result = Result.Success;
-            string local_v_Switch = name.ToUpper();
-            if ((local_v_Switch == "CODE"))
+            if (name.ToUpper() == "CODE")
             {
                 if ((value is string))
                 {
