@@ -170,9 +170,9 @@ namespace Welririx.Resources
 		}
 
 		/// <summary>
-		/// Get the datastore <see cref="System.Data.SchemaTable"/> for the datastore of <see cref="ProfessionTypeCollectionBase"/>
+		/// Get the datastore <see cref="SchemaTable"/> for the datastore of <see cref="ProfessionTypeCollectionBase"/>
 		/// </summary>
-		/// <returns>Returns <see cref="System.Data.SchemaTable"/> type collection that is the data store for the ProfessionTypeCollection component collection type. <see cref="ProfessionTypeCollectionBase"/>.</returns>
+		/// <returns>Returns <see cref="SchemaTable"/> type collection that is the data store for the ProfessionTypeCollection component collection type. <see cref="ProfessionTypeCollectionBase"/>.</returns>
 		/// <exception cref="System.ArgumentException"></exception>		
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -182,9 +182,9 @@ namespace Welririx.Resources
 		}
 
 		/// <summary>
-		/// Get the datastore <see cref="System.Data.SchemaTable"/> for the datastore of <see cref="ProfessionTypeCollectionBase"/>
+		/// Get the datastore <see cref="SchemaTable"/> for the datastore of <see cref="ProfessionTypeCollectionBase"/>
 		/// </summary>
-		/// <returns>Returns <see cref="System.Data.SchemaTable"/> type collection that is the data store for the ProfessionTypeCollection component collection type. <see cref="ProfessionTypeCollectionBase"/>.</returns>
+		/// <returns>Returns <see cref="SchemaTable"/> type collection that is the data store for the ProfessionTypeCollection component collection type. <see cref="ProfessionTypeCollectionBase"/>.</returns>
 		/// <exception cref="System.ArgumentException"></exception>
 		protected override Result GetTheSchemaTable(out SchemaTable oTable){
 			oTable=null;
