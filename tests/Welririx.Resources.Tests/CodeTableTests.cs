@@ -9,9 +9,9 @@ namespace Welririx.Resources.Tests
 {
 	public class CodeTableTests : HostTest
 	{
-		private IComponentCode Code(string table, string code)
+		private IComponentCode Code(string componentName, string code)
 		{
-			IComponentCode component = New<IComponentCode>(table);
+			IComponentCode component = New<IComponentCode>(componentName);
 			component.Code = code;
 			return component;
 		}
@@ -24,34 +24,34 @@ namespace Welririx.Resources.Tests
 		[InlineData("ProfessionType", "DESCRIPT")]
 		[InlineData("IdentityRelationshipType", "DESCRIPTION")]
 		[InlineData("CreditRatingPoints", "DESCRIPT")]
-		public void AddUpdateDeleteLoadAndCollectionByCode(string table, string description)
+		public void AddUpdateDeleteLoadAndCollectionByCode(string componentName, string descriptionColumn)
 		{
-			IComponentCode added = Code(table, "A1");
-			Ok(added.SetDataValue(description, "007"));
+			IComponentCode added = Code(componentName, "A1");
+			Ok(added.SetDataValue(descriptionColumn, "007"));
 			added.SetDataValue("EXPDATE", DateTime.Today.AddDays(-1));
 			Ok(added.Add());
-			Ok(Code(table, "B2").Add());
+			Ok(Code(componentName, "B2").Add());
 
-			IComponentCode loaded = Code(table, "A1");
+			IComponentCode loaded = Code(componentName, "A1");
 			Ok(loaded.LoadByKey());
-			Assert.Equal("007", loaded.GetDataValue(description));
+			Assert.Equal("007", loaded.GetDataValue(descriptionColumn));
 			Assert.False(loaded.IsEffective);
 			loaded.SetDataValue("EXPDATE", DateTime.Today);
-			Ok(loaded.SetDataValue(description, "Second"));
+			Ok(loaded.SetDataValue(descriptionColumn, "Second"));
 			Ok(loaded.Update());
-			IComponentCode reloaded = Code(table, "A1");
-			Assert.Equal("Second", reloaded.GetDataValue(description));
+			IComponentCode reloaded = Code(componentName, "A1");
+			Assert.Equal("Second", reloaded.GetDataValue(descriptionColumn));
 			Assert.True(reloaded.IsEffective);
 
-			IComponentCollection byCode = New<IComponentCollection>(table + "Collection");
+			IComponentCollection byCode = New<IComponentCollection>(componentName + "Collection");
 			Ok(byCode.SetDataValue("CODE", "B2"));
 			Ok(byCode.Load());
 			Assert.Equal("B2", Assert.Single(byCode.Cast<IComponentCode>()).Code);
 
 			Ok(loaded.Delete());
-			Assert.True(Code(table, "A1").LoadByKey().IsNoDataFound);
-			Assert.True(Code(table, "B2").Add().HasFailed);
-			Assert.True(Code(table, "").Add().HasFailed);
+			Assert.True(Code(componentName, "A1").LoadByKey().IsNoDataFound);
+			Assert.True(Code(componentName, "B2").Add().HasFailed);
+			Assert.True(Code(componentName, "").Add().HasFailed);
 		}
 
 		[Fact]

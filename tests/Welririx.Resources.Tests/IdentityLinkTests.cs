@@ -33,9 +33,9 @@ namespace Welririx.Resources.Tests
 			return link;
 		}
 
-		private void Code(string table, string code)
+		private void Code(string componentName, string code)
 		{
-			IComponentCode component = New<IComponentCode>(table);
+			IComponentCode component = New<IComponentCode>(componentName);
 			component.Code = code;
 			Ok(component.Add());
 		}

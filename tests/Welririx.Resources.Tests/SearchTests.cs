@@ -100,9 +100,9 @@ namespace Welririx.Resources.Tests
 
 			ContactCollection contacts = New<ContactCollection>("ContactCollection");
 			Ok(contacts.LoadPerBatch(rows.Rows, "KEY"));
-			IContact first = contacts.Cast<IContact>().Single(c => c.ContactKey == bob.ContactKey);
-			Assert.True(first.Identity.IsLoaded);
-			Assert.Equal("Jones", first.Identity.LastName);
+			IContact loadedBob = contacts.Cast<IContact>().Single(c => c.ContactKey == bob.ContactKey);
+			Assert.True(loadedBob.Identity.IsLoaded);
+			Assert.Equal("Jones", loadedBob.Identity.LastName);
 		}
 
 		[Fact]

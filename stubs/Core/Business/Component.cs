@@ -184,16 +184,16 @@ namespace Welririx.Core.Business
 		private sealed class LoadContext : IDisposable
 		{
 			private readonly Component _owner;
-			private readonly bool _was;
+			private readonly bool _wasLoading;
 
 			public LoadContext(Component owner)
 			{
 				_owner = owner;
-				_was = owner._loading;
+				_wasLoading = owner._loading;
 				owner._loading = true;
 			}
 
-			public void Dispose() => _owner._loading = _was;
+			public void Dispose() => _owner._loading = _wasLoading;
 		}
 
 		public virtual Result LoadByKey()
@@ -477,7 +477,7 @@ namespace Welririx.Core.Business
 				}
 				catch (Microsoft.Data.Sqlite.SqliteException ex)
 				{
-					return new Result(this, insert ? 2031L : 2032L, ResultSeverity.Error, ex.Message, ex);
+					return new Result(this, insert ? (long)ResultMessage.ERROR_ADD_EXCEPTION : (long)ResultMessage.ERROR_UPDATE_EXCEPTION, ResultSeverity.Error, ex.Message, ex);
 				}
 			}
 			return Result.Success;

@@ -395,18 +395,18 @@ namespace Welririx.Core.Data
 
 		public void WhereColumn(string column, object value)
 		{
-			And(value == null ? "t0.\"" + column + "\" IS NULL" : "t0.\"" + column + "\" = " + Arg(value), Concatinator.And);
+			AddCondition(value == null ? "t0.\"" + column + "\" IS NULL" : "t0.\"" + column + "\" = " + Arg(value), Concatinator.And);
 		}
 
 		public void Where(DBOperativeCollection operatives)
 		{
 			foreach (object operative in operatives ?? new DBOperativeCollection())
 			{
-				And(Condition(operative), operative is IDOpNestCollection nest ? nest.Outer : Concatinator.And);
+				AddCondition(Condition(operative), operative is IDOpNestCollection nest ? nest.Outer : Concatinator.And);
 			}
 		}
 
-		private void And(string condition, Concatinator concatinator)
+		private void AddCondition(string condition, Concatinator concatinator)
 		{
 			_where = _where.Length == 0 ? condition : "(" + _where + (concatinator == Concatinator.Or ? " OR " : " AND ") + condition + ")";
 		}
